@@ -1,0 +1,11 @@
+namespace NetworkSimulatorLib.Enums.Technical
+{
+    /// <summary>
+    /// Duplex mode stored in the link's technical parameters.
+    /// </summary>
+    public enum DuplexTypes
+    {
+        HALF_DUPLEX,
+        FULL_DUPLEX
+    }
+}

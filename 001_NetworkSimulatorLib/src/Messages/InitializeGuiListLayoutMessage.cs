@@ -1,0 +1,9 @@
+namespace NetworkSimulatorLib.Messages
+{
+    /// <summary>
+    /// Carries no data; its type alone is the signal.
+    /// </summary>
+    public class InitializeGuiListLayoutMessage
+    {
+    }
+}

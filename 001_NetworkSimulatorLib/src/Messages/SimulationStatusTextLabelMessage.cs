@@ -1,0 +1,19 @@
+using System;
+
+namespace NetworkSimulatorLib.Messages
+{
+    public class SimulationStatusTextLabelMessage
+    {
+        public string Text { get; set; }
+        public Boolean AppendText { get; set; }
+
+        /// <summary>
+        /// AppendText chooses whether Text is added to the label or replaces it.
+        /// </summary>
+        public SimulationStatusTextLabelMessage(string text, Boolean appendText)
+        {
+            Text = text;
+            AppendText = appendText;
+        }
+    }
+}

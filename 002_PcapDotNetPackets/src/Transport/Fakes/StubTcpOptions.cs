@@ -1,0 +1,86 @@
+namespace PcapDotNet.Packets.Transport.Fakes
+{
+    /// <summary>A stub for PcapDotNet.Packets.Transport.TcpOptions (public constructors)</summary>
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.DebuggerDisplay("Stub of TcpOptions")]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof (global::PcapDotNet.Packets.Transport.TcpOptions))]
+    public class StubTcpOptions : global::PcapDotNet.Packets.Transport.TcpOptions, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::PcapDotNet.Packets.Transport.TcpOptions>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>
+        /// When true, members that offer a base fallback run the real TcpOptions code once no
+        /// delegate is set. This type overrides no members, so nothing here reads it.
+        /// </summary>
+        private bool ___callBase;
+        /// <summary>
+        /// Stays null until a test assigns it. Reads go through InstanceBehavior, which falls back
+        /// to the current global behavior.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Stays null until a test assigns it. Reads go through InstanceObserver, which falls back
+        /// to the current global observer.
+        /// </summary>
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Gets or sets a value that indicates whether the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return ___callBase;
+            }
+            set
+            {
+                ___callBase = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field means "use the process-wide current behavior". Assigning null
+                // restores that default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>Gets or sets the instance observer.</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field means "use the process-wide current observer". Assigning null
+                // restores that default.
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+
+        /// <summary>Initializes a new instance</summary>
+        /// <param name="options">The TCP options.</param>
+        public StubTcpOptions(global::System.Collections.Generic.IList<global::PcapDotNet.Packets.Transport.TcpOption> options)
+        : base(options)
+        {
+            this.InitializeStub();
+        }
+        /// <summary>Initializes a new instance</summary>
+        /// <param name="options">The TCP options.</param>
+        public StubTcpOptions(params global::PcapDotNet.Packets.Transport.TcpOption[] options)
+        : base(options)
+        {
+            this.InitializeStub();
+        }
+        private void InitializeStub()
+        {
+        }
+    }
+}
