@@ -15,3 +15,4 @@ namespace NetworkSimulatorLib
         void LogDebugMsg(string textToLog);
     }
 }
+namespace NetworkSimulatorLib.Models.ModulesSetting { }

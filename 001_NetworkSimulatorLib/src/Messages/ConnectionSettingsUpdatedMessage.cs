@@ -1,4 +1,4 @@
-using static NetworkSimulatorLib.Enums.Technical;
+using NetworkSimulatorLib.Enums.Technical;
 using NetworkSimulatorLib.Models;
 
 namespace NetworkSimulatorLib.Messages

@@ -19,7 +19,7 @@ namespace NetworkSimulatorLib.Messages
         /// <summary>
         /// TransferTime is not set here and stays 0 until a caller assigns it.
         /// </summary>
-        public SendRecivePduMessage(NodeTypes forNode, ProtocolDataUnitModel pdu, Boolean delivered)
+        public SendRecivePduMessage(NodeTypes forNode, ProtocolDataUnitModel pdu, Boolean delivered = false)
         {
             ForNode = forNode;
             PDU = pdu;

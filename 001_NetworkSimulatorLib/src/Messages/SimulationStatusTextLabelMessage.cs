@@ -10,7 +10,7 @@ namespace NetworkSimulatorLib.Messages
         /// <summary>
         /// AppendText chooses whether Text is added to the label or replaces it.
         /// </summary>
-        public SimulationStatusTextLabelMessage(string text, Boolean appendText)
+        public SimulationStatusTextLabelMessage(string text, Boolean appendText = false)
         {
             Text = text;
             AppendText = appendText;

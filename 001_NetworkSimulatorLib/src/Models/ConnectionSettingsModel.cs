@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using NetworkSimulatorLib.Nodes.Technical;
+using NetworkSimulatorLib.Enums.Technical;
 using NetworkSimulatorLib.Infrastructure;
 using NetworkSimulatorLib.DataGridModels;
 using NetworkSimulatorLib.Helpers;
@@ -96,3 +96,4 @@ namespace NetworkSimulatorLib.Models
         }
     }
 }
+namespace NetworkSimulatorLib.DataGridModels { }

@@ -2,6 +2,7 @@ using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Enums.Technical;
 using NetworkSimulatorLib.Helpers;
+using NetworkSimulatorLib.Models.Interfaces;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +11,7 @@ namespace NetworkSimulatorLib.Models
     /// <summary>
     /// A class which encompasses all the needed simulation parameters.
     /// </summary>
-    public class NetworkParametersModel
+    public class NetworkParametersModel : INetworkParameters
     {
         #region [Public properties]
 
@@ -86,6 +87,13 @@ namespace NetworkSimulatorLib.Models
         /// </summary>
         public double Jitter { get; set; }
 
+        // INetworkParameters names of the settings above
+        public double DataLossPercentage { get => DatatLossPercentage; set => DatatLossPercentage = value; }
+        public double AckDataLossPercentage { get => AckDatatLossPercentage; set => AckDatatLossPercentage = value; }
+        public int NumberOfPackets { get => NumberOfSegments; set => NumberOfSegments = value; }
+        public int AcknowledgeNpdus { get => SendAckAfterNpdus; set => SendAckAfterNpdus = value; }
+
+        private IMessenger messenger;
 
         #endregion
 
@@ -98,6 +106,7 @@ namespace NetworkSimulatorLib.Models
         /// </summary>
         public void SetDefault(IMessenger messenger)
         {
+            this.messenger = messenger;
             this.NetworkSimulatorScenario = InternalConst.CURRENT_SCENARIO;
             ArqProtocol = ArqProtocols.ARQ_StopAndWait;
             ComutationType = ComutationTypes.Packets;
@@ -138,6 +147,11 @@ namespace NetworkSimulatorLib.Models
             this.CablesInNetwork.Add(ConnectedSites.R2_Sw2, CreateDefaultCable(messenger, ConnectedSites.R2_Sw2));
             this.CablesInNetwork.Add(ConnectedSites.Sw2_Serv, CreateDefaultCable(messenger, ConnectedSites.Sw2_Serv));
         }
+
+        /// <summary>
+        /// With the messenger of the last SetDefault(IMessenger) call.
+        /// </summary>
+        public void SetDefault() => SetDefault(messenger);
 
         /// <summary>
         /// One-line summary for logging. The rtt shown is twice the one-way Delay, e.g. 0.5 s gives

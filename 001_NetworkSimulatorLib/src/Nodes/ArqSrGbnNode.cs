@@ -7,6 +7,7 @@ using NetworkSimulatorLib.DataModels;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Messages.Internal;
 using NetworkSimulatorLib.Models.Interfaces;
 using NetworkSimulatorLib.Models;
@@ -1051,3 +1052,4 @@ namespace NetworkSimulatorLib.Nodes
         }
     }
 }
+namespace NetworkSimulatorLib.DataModels { }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Messages.Internal;

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Messages.Internal;
@@ -114,14 +115,12 @@ namespace NetworkSimulatorLib.Nodes
             messenger.UnRegister<CutDownTimerElpasedMessage>(RepeatTransferTimerElpasedFunction);
 
             // On the sender, the transfer time runs from the first stored PDU to the last ACK. It
-            // is shown in a modal box, which blocks the unsubscribing thread until the box is
-            // closed.
+            // is logged.
             if (Parameters.IsSender && AllPdus.Any(p => p.PduType == PduTypes.ACK))
             {
                 ProtocolDataUnitModel firstMessageSended = AllPdus.First();
                 ProtocolDataUnitModel lastMessageReceived = AllPdus.Last(p => p.PduType == PduTypes.ACK);
                 TimeSpan timePassed = lastMessageReceived.PduTimestamp - firstMessageSended.PduTimestamp;
-                MessageBox.Show("CAS PRENOSU : " + timePassed.TotalSeconds);
                 LogDebug(" CAS PRENOSU : " + timePassed.TotalSeconds, TypesOfLogMessages.DEBUG);
             }
         }

@@ -6,6 +6,7 @@ using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Models;
 using NetworkSimulatorLib.Enums.Protocols;
+using Protocols = NetworkSimulatorLib.Enums.Protocols;
 using PcapDotNet.Packets.Http;
 using PcapDotNet.Packets.Transport;
 using PcapDotNet.Packets;
@@ -96,15 +97,15 @@ namespace NetworkSimulatorLib.Nodes
             {
 				// Stop-and-wait alternates a single bit: a received 0 is acknowledged with 1 and
 				// anything else with 0.
-				case ArqProtocols.SequentialTcp:
+				case ArqProtocols.ARQ_StopAndWait:
 					if (receivedPdu.SequenceNo == 0)
 						localAck = 1;
 					else
 						localAck = 0;
 					break;
 
-				case ArqProtocols.Gbn:
-				case ArqProtocols.Seq:
+				case ArqProtocols.ARQ_GoBackN:
+				case ArqProtocols.ARQ_SelectiveRepeat:
 
 					// With n sequence bits the counter runs from 0 to 2^n - 1; after the highest
 					// number the acknowledgement wraps to 0. For example, 3 bits give maxRange 7,
@@ -184,7 +185,7 @@ namespace NetworkSimulatorLib.Nodes
         }
 
 
-        public static PduPayloadModel GenerateTcpPayload(int currentSegmentNumber, int totalCountOfSegments, int previousRealSeq, int localSeq, int localAck, bool payloadIsForAck)
+        public static PduPayloadModel GenerateTcpPayload(int currentSegmentNumber, int totalCountOfSegments, int previousRealSeq, int localSeq, int localAck, bool payloadIsForAck = false)
         {
 			// The previous real sequence becomes this payload's real ack; the real sequence always
 			// starts at 1.
@@ -210,7 +211,7 @@ namespace NetworkSimulatorLib.Nodes
 			}
 			else
 			{
-				const int maxSectionSize = InternalConst.MAX_DATA_SECTION_SIZE;
+				int maxSectionSize = InternalConst.MAX_DATA_SECTION_SIZE;
 				udpPartOfPayload += String.Format("[START]Frame number: {0:000} of {1:000}.[END]", (currentSegmentNumber + 1), totalCountOfSegments); 
 
 				int actualLength = udpPartOfPayload.Length;
@@ -394,8 +395,8 @@ namespace NetworkSimulatorLib.Nodes
 
 		private static string GetUdpStartOfContent(int seq, int ack, bool isAck)
         {
-            const string seqHeader = InternalConst.UDP_SEQ_HEADER__FORMAT;
-            const string ackHeader = InternalConst.UDP_ACK_HEADER__FORMAT;
+            string seqHeader = InternalConst.UDP_SEQ_HEADER__FORMAT;
+            string ackHeader = InternalConst.UDP_ACK_HEADER__FORMAT;
 
 			string StrHeader = seqHeader;
 			if (isAck)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Models;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Helpers;

@@ -13,6 +13,7 @@ namespace PcapDotNet.Packets.IpV6
         /// </summary>
         /// <param name="linkLayerIdentifier">The Link Layer Identifier.</param>
         public IpV6MobilityOptionMobileNodeLinkLayerIdentifier(DataSegment linkLayerIdentifier)
+            : base(IpV6MobilityOptionType.MobileNodeLinkLayerIdentifier)
         {
             LinkLayerIdentifier = linkLayerIdentifier;
         }
@@ -23,13 +24,14 @@ namespace PcapDotNet.Packets.IpV6
         /// throw on it.
         /// </summary>
         private IpV6MobilityOptionMobileNodeLinkLayerIdentifier()
+            : base(IpV6MobilityOptionType.MobileNodeLinkLayerIdentifier)
         {
         }
 
         /// <summary>
         /// The length of the option data without counting the length of the header.
         /// </summary>
-        internal override int DataLength
+        protected override int DataLength
         {
             get { return LinkLayerIdentifier.Length; }
         }
@@ -48,7 +50,7 @@ namespace PcapDotNet.Packets.IpV6
         /// </summary>
         /// <param name="other">The other option to compare data with.</param>
         /// <returns>true iff this option is equal to the given option.</returns>
-        protected override bool EqualsData(IpV6MobilityOption other)
+        internal override bool EqualsData(IpV6MobilityOption other)
         {
             return EqualsData(other as IpV6MobilityOptionMobileNodeLinkLayerIdentifier);
         }
@@ -72,7 +74,7 @@ namespace PcapDotNet.Packets.IpV6
         /// <returns>
         /// The data hash code.
         /// </returns>
-        protected override int GetDataHashCode()
+        internal override int GetDataHashCode()
         {
             return LinkLayerIdentifier.GetHashCode();
         }

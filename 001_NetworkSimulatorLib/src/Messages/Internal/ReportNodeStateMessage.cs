@@ -1,5 +1,6 @@
 using System;
 using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Enums.Protocols;
 using NetworkSimulatorLib.Models;
 
 namespace NetworkSimulatorLib.Messages.Internal

@@ -1,5 +1,6 @@
 namespace PcapDotNet.Packets.Gre.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

@@ -1,6 +1,7 @@
 namespace PcapDotNet.Packets.Gre.Fakes
 {
     using System.Collections.ObjectModel;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

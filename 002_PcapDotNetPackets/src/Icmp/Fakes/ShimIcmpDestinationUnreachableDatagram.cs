@@ -2,6 +2,7 @@ namespace PcapDotNet.Packets.Icmp.Fakes
 {
     using System;
     using System.Diagnostics;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

@@ -101,14 +101,14 @@ namespace PcapDotNet.Packets.IpV4.Fakes
         /// <returns>
         /// The same shim instance.
         /// </returns>
-        public ShimIpV4Layer Bind(global::PcapDotNet.Packets.IIpNextLayer target)
+        public ShimIpV4Layer Bind(global::PcapDotNet.Packets.IpV4.IIpNextLayer target)
         {
             if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }
             // Only IIpNextLayer members are bound here; other interfaces are left as they are.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV4.IpV4Layer, global::PcapDotNet.Packets.IpV4.Fakes.ShimIpV4Layer, global::PcapDotNet.Packets.IIpNextLayer>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV4.IpV4Layer, global::PcapDotNet.Packets.IpV4.Fakes.ShimIpV4Layer, global::PcapDotNet.Packets.IpV4.IIpNextLayer>(this, target);
             return this;
         }
         /// <summary>

@@ -1,5 +1,6 @@
 namespace PcapDotNet.Packets.IpV4.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     /// <summary>Shim type for <see cref="IpV4OptionSimple" />.</summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof (IpV4OptionSimple))]

@@ -1,6 +1,7 @@
 namespace PcapDotNet.Packets.IpV6.Fakes
 {
     using System;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

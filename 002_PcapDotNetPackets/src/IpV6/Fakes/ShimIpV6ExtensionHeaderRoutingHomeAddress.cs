@@ -1,5 +1,6 @@
 namespace PcapDotNet.Packets.IpV6.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using PcapDotNet.Packets;

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using PcapDotNet.Packets;
 using PcapDotNet.Packets.Ip;
 
@@ -65,7 +66,7 @@ namespace PcapDotNet.Packets.IpV6.Fakes
         /// <summur>Sets the binding delegate.</summur>
         /// <param name="target">The target used by the binding to generate the delegate.</param>
         /// <returns>The shim object.</returns>
-        public @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown Bind(global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option> target)
+        public global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown Bind(global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option> target)
         {
             // A null target is rejected at once, so a missing target never reaches the runtime
             // binding.
@@ -76,13 +77,13 @@ namespace PcapDotNet.Packets.IpV6.Fakes
         
             // This routes the IEquatable of Option methods of this shimmed instance to the target,
             // and returns this so that calls can be chained.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionUnknown, @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown, global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionUnknown, global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown, global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option>>(this, target);
             return this;
         }
         /// <summur>Sets the binding delegate.</summur>
         /// <param name="target">The target used by the binding to generate the delegate.</param>
         /// <returns>The shim object.</returns>
-        public @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown Bind(global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption> target)
+        public global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown Bind(global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption> target)
         {
             // A null target is rejected here as well, in the same way as in the other Bind
             // overload.
@@ -93,7 +94,7 @@ namespace PcapDotNet.Packets.IpV6.Fakes
         
             // This overload binds the IEquatable of IpV6MobilityOption interface, which is
             // separate from the Option overload, so a test may need to bind both.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionUnknown, @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown, global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionUnknown, global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionUnknown, global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption>>(this, target);
             return this;
         }
         

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using PcapDotNet.Packets;
 using PcapDotNet.Packets.Ip;
 
@@ -63,7 +64,7 @@ namespace PcapDotNet.Packets.IpV6.Fakes
         /// <summur>Sets the binding delegate.</summur>
         /// <param name="target">The target used by the binding to generate the delegate.</param>
         /// <returns>The shim object.</returns>
-        public @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific Bind(global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option> target)
+        public global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific Bind(global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option> target)
         {
             // A null target is rejected before the runtime binding is reached.
             if (target == null)
@@ -73,13 +74,13 @@ namespace PcapDotNet.Packets.IpV6.Fakes
         
             // The binding is made for the IEquatable of Option interface only. The
             // IpV6MobilityOption interface needs the other overload.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionVendorSpecific, @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific, global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionVendorSpecific, global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific, global::System.IEquatable<global::PcapDotNet.Packets.Ip.Option>>(this, target);
             return this;
         }
         /// <summur>Sets the binding delegate.</summur>
         /// <param name="target">The target used by the binding to generate the delegate.</param>
         /// <returns>The shim object.</returns>
-        public @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific Bind(global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption> target)
+        public global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific Bind(global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption> target)
         {
             // A null target gets the same rejection as in the overload above.
             if (target == null)
@@ -88,7 +89,7 @@ namespace PcapDotNet.Packets.IpV6.Fakes
             }
         
             // This returns this, so a test can chain both Bind overloads and the delegate setters.
-            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionVendorSpecific, @global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific, global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption>>(this, target);
+            global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<global::PcapDotNet.Packets.IpV6.IpV6MobilityOptionVendorSpecific, global::PcapDotNet.Packets.IpV6.Fakes.ShimIpV6MobilityOptionVendorSpecific, global::System.IEquatable<global::PcapDotNet.Packets.IpV6.IpV6MobilityOption>>(this, target);
             return this;
         }
         
