@@ -78,6 +78,9 @@ namespace NetworkSimulator
             // The cables keep the delay they were built with; Delay reaches them as "delay" does.
             SetDelay(messenger, simulator, simulator.NetworkParameters.Delay);
 
+            // Without FILE_TO_TRANSFER_PATH the file is picked in the dialog; LoadData("") loads the pick.
+            if (InternalConst.SEND_TEXT_FILE && InternalConst.FILE_TO_TRANSFER_PATH == string.Empty)
+                InternalConst.FILE_TO_TRANSFER_MODEL.SelectFile();
             if (InternalConst.SEND_TEXT_FILE)
                 InternalConst.FILE_TO_TRANSFER_MODEL.LoadData(InternalConst.FILE_TO_TRANSFER_PATH);
 
@@ -128,23 +131,29 @@ namespace NetworkSimulator
         {
             string line;
             while ((line = Console.ReadLine()) != null)
+                Command(messenger, simulator, line);
+        }
+
+        /// <summary>
+        /// Applies one typed line to the running simulation; a wrong line is reported and ignored.
+        /// </summary>
+        public static void Command(IMessenger messenger, Simulator simulator, string line)
+        {
+            var words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            try
             {
-                var words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                try
-                {
-                    if (words.Length == 1 && words[0] == "stop")
-                        lock (simulator) simulator.Stop(true);
-                    else if (words.Length == 2 && words[0] == "drop")
-                        messenger.Send(new DropPduMessage { PduGuid = Guid.Parse(words[1]), IsDropped = true });
-                    else if (words.Length == 2 && words[0] == "delay")
-                        SetDelay(messenger, simulator, double.Parse(words[1], CultureInfo.InvariantCulture));
-                    else
-                        Console.Error.WriteLine("Unknown command: " + line + " (stop | drop <pdu guid> | delay <seconds>)");
-                }
-                catch (Exception e) when (e is FormatException || e is OverflowException)
-                {
-                    Console.Error.WriteLine("Wrong value: " + line);
-                }
+                if (words.Length == 1 && words[0] == "stop")
+                    lock (simulator) simulator.Stop(true);
+                else if (words.Length == 2 && words[0] == "drop")
+                    messenger.Send(new DropPduMessage { PduGuid = Guid.Parse(words[1]), IsDropped = true });
+                else if (words.Length == 2 && words[0] == "delay")
+                    SetDelay(messenger, simulator, double.Parse(words[1], CultureInfo.InvariantCulture));
+                else
+                    Console.Error.WriteLine("Unknown command: " + line + " (stop | drop <pdu guid> | delay <seconds>)");
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                Console.Error.WriteLine("Wrong value: " + line);
             }
         }
     }

@@ -20,6 +20,8 @@ namespace NetworkSimulatorLib
 
         private List<Guid> startNodeGuids = new List<Guid>();
 
+        private Dictionary<Guid, RepeatTransferTimer> repeatTransferTimers = new Dictionary<Guid, RepeatTransferTimer>();
+
         public Simulator(IMessenger messenger)
         {
             this.messenger = messenger;
@@ -39,6 +41,27 @@ namespace NetworkSimulatorLib
             messenger.Register<SimStoppedInternalMessage>(InternalStopMessageFunction);
             messenger.Register<ReportNodeStateMessage>(ReportNodeStateMessageFunction);
             messenger.Register<RecalculatePduSizeRequestMessage>(RecalculatePduSizeRequestMessageFunction);
+            messenger.Register<CutDownTimerMessage>(CutDownTimerMessageFunction);
+        }
+
+        private void CutDownTimerMessageFunction(CutDownTimerMessage obj)
+        {
+            // One repeat-transfer timer per PDU guid: START replaces it, STOP ends it and
+            // TOTAL_STOP (sent with an empty guid) ends them all. Its expiry names the PDU.
+            lock (repeatTransferTimers)
+            {
+                foreach (var pduGuid in repeatTransferTimers.Keys.Where(key => key == obj.RelatedPduId || obj.TimerAction == CutDownTimerActions.TOTAL_STOP).ToList())
+                {
+                    repeatTransferTimers[pduGuid].Stop();
+                    repeatTransferTimers.Remove(pduGuid);
+                }
+
+                if (obj.TimerAction == CutDownTimerActions.START)
+                {
+                    repeatTransferTimers[obj.RelatedPduId] = new RepeatTransferTimer(messenger, obj.TimerInterval.TotalSeconds, 0, obj.RelatedPduId, NodeTypes.Client_A);
+                    repeatTransferTimers[obj.RelatedPduId].Start();
+                }
+            }
         }
 
         private void RecalculatePduSizeRequestMessageFunction(RecalculatePduSizeRequestMessage obj)
@@ -279,7 +302,10 @@ namespace NetworkSimulatorLib
             NodesInNetwork.Clear();
 
             // PDU sizes must be recalculated before nodes are built, because data generation uses
-            // the section size set here.
+            // the section size set here. In the commutation scenario the commutation type decides
+            // between packets and cells.
+            if (NetworkParameters.NetworkSimulatorScenario == NetworkSimulatorScenarios.Commutation)
+                InternalConst.IS_PACKET_METOD_IN_USE = NetworkParameters.ComutationType != ComutationTypes.Cells;
             RecalculatePduSizeRequestMessageFunction(new RecalculatePduSizeRequestMessage());
 
 
@@ -476,8 +502,8 @@ namespace NetworkSimulatorLib
                     var Rl = NodeHelper.GetNodeParameters(NetworkParameters,6);
 
                     //// nodes definition
-                    var R1 = new RouterNode(messenger, r2ConTable, NetworkParameters) {Parameters = Rp };
-                    var R2 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = Rl };
+                    var R1 = new RouterNode(messenger, r2ConTable, NetworkParameters) {Parameters = Rp, NodeType = NodeTypes.Router };
+                    var R2 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = Rl, NodeType = NodeTypes.Router };
 
                     // r1 ifs
                     var R1ifs = new List<NodeInterfaceModel>();

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace NetworkSimulatorLib.Tests
 {
+    [Collection("Simulator runs")]
     public class StopAndWaitRunTests
     {
         [Fact]

@@ -11,6 +11,7 @@ namespace NetworkSimulatorLib.Helpers
         private IMessenger messenger;
         private readonly string logFilePath;
         private bool isLogOn;
+        private static readonly object logFileLock = new object();
 
         public LogClass(IMessenger messenger, string logFilePath)
         {
@@ -48,6 +49,7 @@ namespace NetworkSimulatorLib.Helpers
         private void LogToFile(String text)
         {
             // log to file 
+            lock (logFileLock)
             if (!File.Exists(logFilePath))
             {
                 using (StreamWriter sw = File.CreateText(logFilePath))

@@ -76,7 +76,7 @@ namespace NetworkSimulatorLib.Helpers
                 Interval = internalInterval;
                 Start();
             }
-            messenger.Send<CutDownTimerElpasedMessage>(new CutDownTimerElpasedMessage(ID));
+            messenger.Send<CutDownTimerElpasedMessage>(new CutDownTimerElpasedMessage(TimerGuid));
             ResetStopWatch();
         }
 

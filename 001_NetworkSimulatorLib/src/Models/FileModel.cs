@@ -79,9 +79,7 @@ namespace NetworkSimulatorLib.Models
                 return;
 
             var fileInfo = new FileInfo(selectFileDialog.FileName);
-            // Rebuilt from directory and name with a backslash separator, so the result is a
-            // Windows path.
-            this.FileFullPath = fileInfo.DirectoryName + @"\" + fileInfo.Name;
+            this.FileFullPath = Path.Combine(fileInfo.DirectoryName, fileInfo.Name);
         }
 
         /// <summary>

@@ -241,7 +241,7 @@ namespace NetworkSimulatorLib.Nodes
                     break;
                 case PduTypes.ACK:
                     if (Parameters.IsSender)
-                        AckMessageReceived(receivedPdu);
+                        lock (clientWindow) AckMessageReceived(receivedPdu);
                     break;
                 case PduTypes.SEQ_SENDED:
                     if (!Parameters.IsSender)
@@ -254,6 +254,7 @@ namespace NetworkSimulatorLib.Nodes
                         // A NACK that lists lost ids comes from the cumulative check in
                         // CorrectSeqMessageReceived. An empty list falls back to the base NACK
                         // handling.
+                        lock (clientWindow)
                         if (receivedPdu.PayloadData.UnAckPdus.Count != 0)
                         {
                             NackReceivedWithLostSeqIds(receivedPdu);
@@ -273,7 +274,8 @@ namespace NetworkSimulatorLib.Nodes
         /// <summary>
         /// Sends every PDU still held in the buffer. If the count of SEQ_ACCEPTED entries equals
         /// windowSize, the whole window is treated as done and nothing is sent. The iteration runs
-        /// over a snapshot, because sends can modify PduBuffer.
+        /// over a snapshot, because sends can modify PduBuffer. The client window is locked, as in
+        /// ACK and NACK handling, so PDUs that slide into the window are sent after these.
         /// </summary>
         private void SendAllMessagesFromCurrentWindow()
         {
@@ -282,6 +284,7 @@ namespace NetworkSimulatorLib.Nodes
                 bool receivedAll = PduBuffer.Count(pdu => pdu.Pdu.PduType == PduTypes.SEQ_ACCEPTED) == windowSize;
                 if (!receivedAll)
                 {
+                    lock (clientWindow)
                     foreach (PduStateModel pduState in PduBuffer.ToArray())
                     {
                         SendPduInNewThread(pduState.Pdu);
@@ -983,14 +986,14 @@ namespace NetworkSimulatorLib.Nodes
         }
 
         /// <summary>
-        /// If collection of all Pdu is not modified, will nothing. If collection is modified (one item is not sent regulary), will close
+        /// Closes the connection when the buffer is empty or no id in the client window is left unacknowledged
         /// </summary>
         private void NothingToSendCloseConnection()
         {
             if (!(currentTcpState == TcpState.CLOSED))
                 if (IsBufferEmpty() && currentTcpState == TcpState.TRANSFER)
                     CloseConnection();
-                else if (ClientWindowHasUnackIds() && currentTcpState == TcpState.TRANSFER)
+                else if (!ClientWindowHasUnackIds() && currentTcpState == TcpState.TRANSFER)
                     CloseConnection();
         }
 

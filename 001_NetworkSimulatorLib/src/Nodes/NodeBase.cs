@@ -597,12 +597,9 @@ namespace NetworkSimulatorLib.Nodes
 
         internal void SendPduInNewThread(ProtocolDataUnitModel pduToSend)
         {
-            if(NetworkParameters.ArqProtocol != ArqProtocols.ARQ_SelectiveRepeat)
-            {
-                // For every protocol except selective repeat, the calling thread is blocked for
-                // 150 ms before the resend.
-                Thread.Sleep(TimeSpan.FromSeconds(0.15));
-            }
+            // The calling thread is blocked for 150 ms before the send, for selective repeat too,
+            // so the frames of a window reach the receiver one after another.
+            Thread.Sleep(TimeSpan.FromSeconds(0.15));
             // The resend runs on a background thread, so it does not keep the process alive at
             // exit.
             Thread thread = new Thread(() => SendSeqMessage(pduToSend)) { IsBackground = true };
@@ -668,7 +665,7 @@ namespace NetworkSimulatorLib.Nodes
             string smerLabel = string.Empty;
             smerLabel = isSending ? "     SENDING" : "     RECEIVED";
             LogDebug(smerLabel + ": " + pduToSend.PduType + "\t       | SEQ: " + (int)pduToSend.SequenceNo +
-                     " | ACK: " + pduToSend.AckNo + " | Id: " + pduToSend.PduId + " |       " + DateTime.Now.ToString("mm':'ss'.'ff ffff") + " | " + GCTID(), TypesOfLogMessages.DEBUG);
+                     " | ACK: " + pduToSend.AckNo + " | Id: " + pduToSend.PduId + " |       " + DateTime.Now.ToString("mm':'ss'.'ff ffff") + " | " + pduToSend.PduGuid + " | " + GCTID(), TypesOfLogMessages.DEBUG);
         }
 
         internal void LogDebug(string text, TypesOfLogMessages logType = TypesOfLogMessages.DEBUG)

@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using NetworkSimulatorLib.Enums;
+using NetworkSimulatorLib.Helpers;
+using NetworkSimulatorLib.Infrastructure;
+using NetworkSimulatorLib.Messages;
+using NetworkSimulatorLib.Models;
+using NetworkSimulatorLib.Nodes;
+using Xunit;
+
+namespace NetworkSimulatorLib.Tests
+{
+    /// <summary>
+    /// Typed lines given to a running simulation through NetworkSimulator.Program.Command, and a
+    /// text file sent through Program.Setup.
+    /// </summary>
+    [Collection("Simulator runs")]
+    public class DuringRunTests
+    {
+        private static Simulator Setup(Messenger messenger, params string[] args)
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            return NetworkSimulator.Program.Setup(messenger, args.Concat(new[]
+            {
+                "Delay=0.05", "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
+            }).ToArray());
+        }
+
+        /// <summary>Starts the run and returns it once the server has received data PDU 0.</summary>
+        private static Task<string[]> StartAndWaitForFirstSegment(Messenger messenger, Simulator simulator)
+        {
+            var firstArrived = new ManualResetEventSlim();
+            messenger.Register<DeliveredPduMessage>(message =>
+            {
+                if (message.DeliveredPdu.PduType == PduTypes.SEQ_SENDED && message.DeliveredPdu.PduId == 0)
+                    firstArrived.Set();
+            });
+            var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+            Assert.True(firstArrived.Wait(TimeSpan.FromSeconds(30)));
+            return run;
+        }
+
+        private static NodeBase Node(Simulator simulator, bool isSender)
+        {
+            return simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => node.Parameters.IsSender == isSender);
+        }
+
+        private static ProtocolDataUnitModel[] ReceivedSegments(Simulator simulator)
+        {
+            return Node(simulator, false).AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).OrderBy(pdu => pdu.PduId).ToArray();
+        }
+
+        [Fact]
+        public async Task DroppedPduIsResentAndEverySegmentArrives()
+        {
+            var messenger = new Messenger();
+            var simulator = Setup(messenger, "NumberOfPackets=3", "RepeatTransferTimer=0.5");
+            var run = StartAndWaitForFirstSegment(messenger, simulator);
+            var secondPdu = Node(simulator, true).PdusToSend.Single(pdu => pdu.PduId == 1).PduGuid;
+
+            NetworkSimulator.Program.Command(messenger, simulator, "drop " + secondPdu);
+
+            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
+            Assert.Equal(new[] { 0, 1, 2 }, ReceivedSegments(simulator).Select(pdu => pdu.PduId));
+            Assert.Equal(2, Node(simulator, true).AllPdus.Count(pdu => pdu.PduGuid == secondPdu));
+        }
+
+        [Fact]
+        public async Task DelayChangeAppliesToTheFollowingPdus()
+        {
+            var messenger = new Messenger();
+            var simulator = Setup(messenger, "NumberOfPackets=3");
+            var run = StartAndWaitForFirstSegment(messenger, simulator);
+
+            NetworkSimulator.Program.Command(messenger, simulator, "delay 0.5");
+
+            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
+            var sent = Node(simulator, true).AllPdus;
+            var transferSeconds = ReceivedSegments(simulator)
+                .Select(received => (received.PduTimestamp - sent.First(pdu => pdu.PduGuid == received.PduGuid).PduTimestamp).TotalSeconds)
+                .ToArray();
+            Assert.InRange(transferSeconds[0], 0.04, 0.3);
+            Assert.InRange(transferSeconds[2], 0.49, 1.0);
+        }
+
+        [Fact]
+        public async Task TextFileArrivesAtTheServerInOrder()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            var text = string.Concat(Enumerable.Range(0, 60).Select(line => "Line " + line + ": the quick brown fox jumps over the lazy dog.\n"));
+            File.WriteAllText(file, text);
+            var wasPacketMethod = InternalConst.IS_PACKET_METOD_IN_USE;
+            try
+            {
+                var messenger = new Messenger();
+                var simulator = Setup(messenger, "NumberOfPackets=3", "SEND_TEXT_FILE=true", "FILE_TO_TRANSFER_PATH=" + file, "IS_PACKET_METOD_IN_USE=true");
+                var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+
+                Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
+                var contents = ReceivedSegments(simulator).Select(pdu => Regex.Replace(pdu.PayloadData.Content, @"^\[\d+/\d+\]", ""));
+                Assert.Equal(text, string.Concat(contents));
+            }
+            finally
+            {
+                InternalConst.SEND_TEXT_FILE = false;
+                InternalConst.FILE_TO_TRANSFER_PATH = string.Empty;
+                InternalConst.IS_PACKET_METOD_IN_USE = wasPacketMethod;
+            }
+        }
+    }
+}
