@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
@@ -8,8 +7,8 @@ using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Infrastructure;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Models;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -37,31 +36,22 @@ namespace NetworkSimulatorLib.Tests
         /// </summary>
         private static async Task<ProtocolDataUnitModel[]> RunThroughAllPorts(string comutationType)
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var messenger = new Messenger();
             var portPdus = new ConcurrentBag<PduTransferedMessage>();
             messenger.Register<PduTransferedMessage>(message => { if (message.Owner == NodeTypes.Router || message.Owner == NodeTypes.Switch_L2) portPdus.Add(message); });
-            var simulator = NetworkSimulator.Program.Setup(messenger, new[]
-            {
-                "NetworkSimulatorScenario=Commutation", "ComutationType=" + comutationType, "NumberOfPackets=3", "Delay=0",
-                "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            });
+            var simulator = Setup(messenger, "NetworkSimulatorScenario=Commutation", "ComutationType=" + comutationType, "NumberOfPackets=3", "Delay=0");
             string[] captures;
             try
             {
-                var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
-                Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
-                captures = await run;
+                captures = await Stopped(simulator, Start(messenger, simulator));
             }
             finally
             {
                 InternalConst.IS_PACKET_METOD_IN_USE = true;
             }
 
-            Assert.False(simulator.IsRunning);
             Assert.Equal(10, captures.Length);
-            var server = simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => !node.Parameters.IsSender);
-            Assert.Equal(new[] { 0, 1, 2 }, Ids(server.AllPdus.ToArray(), PduTypes.SEQ_SENDED));
+            Assert.Equal(new[] { 0, 1, 2 }, ReceivedIds(simulator));
             var ports = portPdus.GroupBy(message => message.OwnerGlobalId + "/" + message.InterfaceId).ToList();
             Assert.Equal(8, ports.Count);
             Assert.All(ports, port => Assert.Equal(new[] { 0, 1, 2 }, Ids(port.Select(message => message.Pdu).ToArray(), PduTypes.SEQ_SENDED)));

@@ -9,8 +9,8 @@ using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Infrastructure;
 using NetworkSimulatorLib.Messages;
 using NetworkSimulatorLib.Models;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -21,15 +21,6 @@ namespace NetworkSimulatorLib.Tests
     [Collection("Simulator runs")]
     public class DuringRunTests
     {
-        private static Simulator Setup(Messenger messenger, params string[] args)
-        {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            return NetworkSimulator.Program.Setup(messenger, args.Concat(new[]
-            {
-                "Delay=0.05", "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            }).ToArray());
-        }
-
         /// <summary>Starts the run and returns it once the server has received data PDU 0.</summary>
         private static Task<string[]> StartAndWaitForFirstSegment(Messenger messenger, Simulator simulator)
         {
@@ -39,14 +30,9 @@ namespace NetworkSimulatorLib.Tests
                 if (message.DeliveredPdu.PduType == PduTypes.SEQ_SENDED && message.DeliveredPdu.PduId == 0)
                     firstArrived.Set();
             });
-            var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+            var run = Start(messenger, simulator);
             Assert.True(firstArrived.Wait(TimeSpan.FromSeconds(30)));
             return run;
-        }
-
-        private static NodeBase Node(Simulator simulator, bool isSender)
-        {
-            return simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => node.Parameters.IsSender == isSender);
         }
 
         private static ProtocolDataUnitModel[] ReceivedSegments(Simulator simulator)
@@ -58,13 +44,13 @@ namespace NetworkSimulatorLib.Tests
         public async Task DroppedPduIsResentAndEverySegmentArrives()
         {
             var messenger = new Messenger();
-            var simulator = Setup(messenger, "NumberOfPackets=3", "RepeatTransferTimer=0.5");
+            var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.05", "RepeatTransferTimer=0.5");
             var run = StartAndWaitForFirstSegment(messenger, simulator);
             var secondPdu = Node(simulator, true).PdusToSend.Single(pdu => pdu.PduId == 1).PduGuid;
 
             NetworkSimulator.Program.Command(messenger, simulator, "drop " + secondPdu);
 
-            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
+            await Stopped(simulator, run);
             Assert.Equal(new[] { 0, 1, 2 }, ReceivedSegments(simulator).Select(pdu => pdu.PduId));
             Assert.Equal(2, Node(simulator, true).AllPdus.Count(pdu => pdu.PduGuid == secondPdu));
         }
@@ -73,12 +59,12 @@ namespace NetworkSimulatorLib.Tests
         public async Task DelayChangeAppliesToTheFollowingPdus()
         {
             var messenger = new Messenger();
-            var simulator = Setup(messenger, "NumberOfPackets=3");
+            var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.05");
             var run = StartAndWaitForFirstSegment(messenger, simulator);
 
             NetworkSimulator.Program.Command(messenger, simulator, "delay 0.5");
 
-            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
+            await Stopped(simulator, run);
             var sent = Node(simulator, true).AllPdus;
             var transferSeconds = ReceivedSegments(simulator)
                 .Select(received => (received.PduTimestamp - sent.First(pdu => pdu.PduGuid == received.PduGuid).PduTimestamp).TotalSeconds)
@@ -97,10 +83,9 @@ namespace NetworkSimulatorLib.Tests
             try
             {
                 var messenger = new Messenger();
-                var simulator = Setup(messenger, "NumberOfPackets=3", "SEND_TEXT_FILE=true", "FILE_TO_TRANSFER_PATH=" + file, "IS_PACKET_METOD_IN_USE=true");
-                var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+                var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.05", "SEND_TEXT_FILE=true", "FILE_TO_TRANSFER_PATH=" + file, "IS_PACKET_METOD_IN_USE=true");
+                await Stopped(simulator, Start(messenger, simulator));
 
-                Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
                 var contents = ReceivedSegments(simulator).Select(pdu => Regex.Replace(pdu.PayloadData.Content, @"^\[\d+/\d+\]", ""));
                 Assert.Equal(text, string.Concat(contents));
             }

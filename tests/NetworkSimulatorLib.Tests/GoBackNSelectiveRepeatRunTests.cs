@@ -1,11 +1,9 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Infrastructure;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -21,22 +19,14 @@ namespace NetworkSimulatorLib.Tests
         [InlineData(ArqProtocols.ARQ_SelectiveRepeat)]
         public async Task EverySegmentReachesTheServerInOrderAndTheRunStops(ArqProtocols protocol)
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var messenger = new Messenger();
-            var simulator = NetworkSimulator.Program.Setup(messenger, new[]
-            {
-                "ArqProtocol=" + protocol, "WindowSize=4", "NumOfBitsForSeqNumbers=3", "HighestPossibleSeqNumber=7",
-                "NumberOfPackets=6", "Delay=0.05", "RepeatTransferTimer=600",
-                "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            });
+            var simulator = Setup(messenger, "ArqProtocol=" + protocol, "WindowSize=4", "NumOfBitsForSeqNumbers=3", "HighestPossibleSeqNumber=7",
+                "NumberOfPackets=6", "Delay=0.05", "RepeatTransferTimer=600");
 
-            var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+            var captures = await Stopped(simulator, Start(messenger, simulator), 30);
 
-            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(30))));
-            Assert.False(simulator.IsRunning);
-            var server = simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => !node.Parameters.IsSender);
-            Assert.Equal(Enumerable.Range(0, 6), server.AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId));
-            Assert.Equal(2, (await run).Length);
+            Assert.Equal(Enumerable.Range(0, 6), Node(simulator, false).AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId));
+            Assert.Equal(2, captures.Length);
         }
     }
 }

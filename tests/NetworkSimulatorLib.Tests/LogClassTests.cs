@@ -32,7 +32,11 @@ namespace NetworkSimulatorLib.Tests
             }
 
             Assert.Equal(new[] { InternalConst.SIMULATION_LINE_LOG_MARK + "both", InternalConst.DEBUG_LINE_LOG_MARK + "file" }, File.ReadAllLines(file));
-            Assert.Equal(InternalConst.SIMULATION_LINE_LOG_MARK + "both" + Environment.NewLine + InternalConst.DEBUG_LINE_LOG_MARK + "console" + Environment.NewLine, console.ToString());
+            // Threads of runs before this one may still write to the console, so only these lines are checked.
+            var consoleLines = console.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Contains(InternalConst.SIMULATION_LINE_LOG_MARK + "both", consoleLines);
+            Assert.Contains(InternalConst.DEBUG_LINE_LOG_MARK + "console", consoleLines);
+            Assert.DoesNotContain(InternalConst.DEBUG_LINE_LOG_MARK + "file", consoleLines);
             File.Delete(file);
         }
     }

@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Infrastructure;
 using NetworkSimulatorLib.Messages;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -24,12 +23,8 @@ namespace NetworkSimulatorLib.Tests
         [InlineData(PduTypes.ACK)]
         public async Task DroppedPduIsResentWhenItsTimerExpires(PduTypes droppedType)
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var messenger = new Messenger();
-            var simulator = NetworkSimulator.Program.Setup(messenger, new[]
-            {
-                "NumberOfPackets=3", "Delay=0.01", "RepeatTransferTimer=0.3", "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            });
+            var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.01", "RepeatTransferTimer=0.3");
             var dropped = 0;
             var droppedId = -1;
             var dataSends = new ConcurrentQueue<Tuple<Guid, int>>();
@@ -47,15 +42,12 @@ namespace NetworkSimulatorLib.Tests
                 }
             });
 
-            var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+            await Stopped(simulator, Start(messenger, simulator));
 
-            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
-            Assert.False(simulator.IsRunning);
             var resent = dataSends.GroupBy(send => send.Item1).Where(sends => sends.Count() > 1).Select(sends => sends.First()).ToList();
             Assert.Contains(droppedId, resent.Select(send => send.Item2));
             Assert.All(resent, send => Assert.Contains(send.Item1, expired));
-            var server = simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => !node.Parameters.IsSender);
-            Assert.Equal(new[] { 0, 1, 2 }, server.AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId).Distinct().OrderBy(id => id));
+            Assert.Equal(new[] { 0, 1, 2 }, ReceivedIds(simulator));
         }
     }
 }

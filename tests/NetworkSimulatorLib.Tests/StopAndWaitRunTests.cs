@@ -1,11 +1,7 @@
-using System;
-using System.IO;
-using System.Linq;
 using System.Threading.Tasks;
-using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Infrastructure;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -15,21 +11,13 @@ namespace NetworkSimulatorLib.Tests
         [Fact]
         public async Task EverySegmentReachesTheServerAndTheRunStops()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var messenger = new Messenger();
-            var simulator = NetworkSimulator.Program.Setup(messenger, new[]
-            {
-                "NumberOfPackets=3", "Delay=0.01", "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            });
+            var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.01");
 
-            var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
+            var captures = await Stopped(simulator, Start(messenger, simulator));
 
-            Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
-            Assert.False(simulator.IsRunning);
-            var server = simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => !node.Parameters.IsSender);
-            var received = server.AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId).Distinct();
-            Assert.Equal(new[] { 0, 1, 2 }, received.OrderBy(id => id));
-            Assert.Equal(2, (await run).Length);
+            Assert.Equal(new[] { 0, 1, 2 }, ReceivedIds(simulator));
+            Assert.Equal(2, captures.Length);
         }
 
         [Fact]

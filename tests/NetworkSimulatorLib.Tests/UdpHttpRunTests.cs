@@ -4,11 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Helpers;
 using NetworkSimulatorLib.Infrastructure;
-using NetworkSimulatorLib.Nodes;
 using Xunit;
+using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
 namespace NetworkSimulatorLib.Tests
 {
@@ -18,19 +17,12 @@ namespace NetworkSimulatorLib.Tests
         [Fact]
         public async Task UdpRunWithHttpHeaderDeliversAndCapturesUdpFrames()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var messenger = new Messenger();
-            var simulator = NetworkSimulator.Program.Setup(messenger, new[]
-            {
-                "NumberOfPackets=2", "Delay=0.01", "IS_UDP_IN_USE=true", "INSERT_HTTP_HEADER=true",
-                "PCAP_ROOT_DIR_PATH=" + dir, "LOG_FILE_PATH=" + Path.Combine(dir, "log.txt")
-            });
+            var simulator = Setup(messenger, "NumberOfPackets=2", "Delay=0.01", "IS_UDP_IN_USE=true", "INSERT_HTTP_HEADER=true");
             string[] captures;
             try
             {
-                var run = Task.Run(() => NetworkSimulator.Program.Run(messenger, simulator));
-                Assert.Same(run, await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))));
-                captures = await run;
+                captures = await Stopped(simulator, Start(messenger, simulator));
             }
             finally
             {
@@ -38,9 +30,8 @@ namespace NetworkSimulatorLib.Tests
                 InternalConst.INSERT_HTTP_HEADER = false;
             }
 
-            var server = simulator.NodesInNetwork.Values.OfType<NodeBase>().Single(node => !node.Parameters.IsSender);
-            Assert.Equal(new[] { 0, 1 }, server.AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId).Distinct().OrderBy(id => id));
-            var frames = Frames(File.ReadAllBytes(captures.Single(file => file.Contains("node_" + server.Parameters.HostName + "_"))));
+            Assert.Equal(new[] { 0, 1 }, ReceivedIds(simulator));
+            var frames = Frames(File.ReadAllBytes(captures.Single(file => file.Contains("node_" + Node(simulator, false).Parameters.HostName + "_"))));
             Assert.All(frames, frame => Assert.Equal(17, frame[23]));
             Assert.Contains(frames, frame => Encoding.ASCII.GetString(frame, 42, frame.Length - 42).StartsWith("POST"));
         }
