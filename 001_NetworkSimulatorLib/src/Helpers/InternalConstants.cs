@@ -606,7 +606,7 @@ namespace NetworkSimulatorLib.Helpers
             }
                 
 
-            return numbersInInterval.GetRange(index, Length - index - 1);
+            return numbersInInterval.GetRange(index, Length - index);
         }
 
         public string ToS()
