@@ -92,9 +92,9 @@ namespace NetworkSimulatorLib.Helpers
 
         static public void SavePackets(string fileName, List<Packet> packets)
         {
-            // An empty list throws here. The snap length comes from the fourth packet, so at least
-            // four are needed.
+            // An empty list throws here. The snap length is the length of the longest packet.
             Packet p = packets.First();
+            int snapLength = packets.Max(pk => pk.Length);
 
             List<byte[]> packetArrayList = new List<byte[]>();
             List<byte> fileByte = new List<byte>();
@@ -103,9 +103,9 @@ namespace NetworkSimulatorLib.Helpers
 
             // The same packets are written twice: once by Pcap.Net's writer, once by the local
             // Dump.
-            PacketDumpFile.Dump(fileName + ".pcap", packets[0].DataLink.Kind, packets[3].Length, packets);
+            PacketDumpFile.Dump(fileName + ".pcap", packets[0].DataLink.Kind, snapLength, packets);
 
-            Dump(fileName + "ME.pcap", packets[0].DataLink.Kind, packets[3].Length, packets);
+            Dump(fileName + "ME.pcap", packets[0].DataLink.Kind, snapLength, packets);
 
         }
 
