@@ -19,15 +19,15 @@ namespace NetworkSimulatorLib.Helpers
     {
         private static Packet BuildPacket(ILayer[] layers, DateTime packetTimestamp, PduTypes pduType)
             {
-                // The flag fix-up below writes into this built packet's buffer, so the layers are
-                // serialised and checksummed before it runs.
+                // The flag fix-up below writes into this built packet's buffer, and the packet is
+                // then rebuilt from the layers so the checksum covers the final flags.
                 var packetBuilder = new PacketBuilder(layers).Build(packetTimestamp);
                 // 14 bytes of Ethernet header plus 20 bytes of IPv4 header with no options give
                 // 34. The TCP flags byte sits 13 bytes into the TCP header, so 34 + 13 = 47. This
                 // holds only while both layers are built without options, as they are here.
                 int flagByte = 47;
-                // This overwrites the whole flags byte after the checksum was computed, so any
-                // control bits set on the TCP layer are replaced. PDU types not listed here keep
+                // This overwrites the whole flags byte, so any control bits set on the TCP layer
+                // are replaced before the rebuild. PDU types not listed here keep
                 // the bits the layer was built with.
                 switch (pduType)
                 {
@@ -53,6 +53,12 @@ namespace NetworkSimulatorLib.Helpers
                         break;
                     default:
                         break;
+                }
+                var tcpLayer = layers.OfType<TcpLayer>().FirstOrDefault();
+                if (tcpLayer != null)
+                {
+                    tcpLayer.ControlBits = (TcpControlBits)(((int)tcpLayer.ControlBits & ~0xFF) | packetBuilder.Buffer[flagByte]);
+                    packetBuilder = new PacketBuilder(layers).Build(packetTimestamp);
                 }
                 return packetBuilder;
             }
@@ -144,12 +150,12 @@ namespace NetworkSimulatorLib.Helpers
                 return BuildPacket(GeneratePduLayers(protocolDataUnit), protocolDataUnit.PduTimestamp, protocolDataUnit.PduType);
             }
             /// <summary>
-            /// The list must hold at least four packets, or the index throws. The link kind comes
-            /// from the first packet and the header length value from the fourth.
+            /// The list must not be empty, or the index throws. The link kind comes from the first
+            /// packet and the header length value is the longest packet length.
             /// </summary>
             public static void SavePackets(string fileName, List<Packet> packets)
             {
-                Dump(fileName, packets[0].DataLink.Kind, packets[3].Length, packets);
+                Dump(fileName, packets[0].DataLink.Kind, packets.Max(p => p.Length), packets);
             }
             /// <summary>
             /// The extended form is a full POST request with a Content-Length header.
