@@ -33,7 +33,7 @@ namespace NetworkSimulatorLib.Helpers
             var packet = builder.Build(packetTimestamp);
 
             // With UDP there is no flags byte at this offset, so the packet is returned unchanged.
-            if (InternalConst.IS_UDP_IN_USE)
+            if (InternalConst.IS_UDP_IN_USE || layers.OfType<UdpLayer>().Any())
                 return packet;
 
             // TCP is in use
@@ -121,13 +121,13 @@ namespace NetworkSimulatorLib.Helpers
 
 
         /// <summary>
-        /// Needs at least one packet: an empty list throws at packets[0]. The link type and snaplen
-        /// in the global header are taken from the first packet only.
+        /// Needs at least one packet: an empty list throws at packets[0]. The link type in the
+        /// global header is taken from the first packet, and the snaplen is the longest packet length.
         /// </summary>
         public static void SavePackets(string filePath, List<Packet> packets)
         {
-            // only one packet length used
-            Dump(filePath, packets[0].DataLink.Kind, packets[0].Length, packets);
+            // snaplen covers the longest packet
+            Dump(filePath, packets[0].DataLink.Kind, packets.Max(p => p.Length), packets);
 
         }
 
