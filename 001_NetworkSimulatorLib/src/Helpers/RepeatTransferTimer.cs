@@ -87,6 +87,7 @@ namespace NetworkSimulatorLib.Helpers
             stopwatch.Stop();
             // Example: a 5000 ms interval paused 3200 ms after the last tick leaves 1800.
             this.RemainingAfterPause = Interval - stopwatch.Elapsed.TotalMilliseconds;
+            if (this.RemainingAfterPause <= 0) this.RemainingAfterPause = internalInterval;
             
         }
 
