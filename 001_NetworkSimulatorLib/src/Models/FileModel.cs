@@ -111,9 +111,10 @@ namespace NetworkSimulatorLib.Models
         /// </summary>
         public void ParseFileContent()
         {
-            // maxSize is the stride between section starts and can shrink for the first section;
-            // the section length stays at the default size.
+            // maxSize is the length of the first section and can shrink for it; start is where the
+            // next section begins, and later sections keep the default size.
             int maxSize = this.MaxSectionSizeInB;
+            int start = 0;
                       
             int defaultMaxSectionSize = this.MaxSectionSizeInB; // get default max section size without any chges
             int iter = 0;
@@ -123,25 +124,32 @@ namespace NetworkSimulatorLib.Models
             if(InternalConst.INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU)
             {
                 // The first section is shortened by 67 characters; with a limit of 1000 it takes
-                // the first 933 characters. Content shorter than that makes Substring throw.
+                // the first 933 characters. Content not longer than that becomes the only section.
                 maxSize -= (20 + 20 + 8 + 8 + 5 + 6);
+                if (this.Content.Length <= maxSize)
+                {
+                    this.ParsedFile.Add(this.Content);
+                    return;
+                }
                 this.ParsedFile.Add(this.Content.Substring(0, maxSize));
+                start = maxSize;
                 iter++;
             }
 
-            // Content shorter than one full section becomes a single section holding all of it.
-            if (this.Content.Length < defaultMaxSectionSize)
+            // Remaining content shorter than one full section becomes a single section holding all of it.
+            if (this.Content.Length - start < defaultMaxSectionSize)
             {
-                this.ParsedFile.Add(this.Content.Substring(0, this.Content.Length));                                     
+                this.ParsedFile.Add(this.Content.Substring(start, this.Content.Length - start));                                     
             }
             else
             {
                 // Cuts full-size sections while at least one more full section plus some remainder
                 // is left. Example: 2500 characters with size 1000 and no header gives sections at
                 // 0 and 1000, then 500 characters from 2000.
-                while ( this.Content.Length > iter * maxSize + defaultMaxSectionSize )
+                while ( this.Content.Length > start + defaultMaxSectionSize )
                 {
-                    this.ParsedFile.Add(this.Content.Substring(iter * maxSize, defaultMaxSectionSize));     
+                    this.ParsedFile.Add(this.Content.Substring(start, defaultMaxSectionSize));     
+                    start += defaultMaxSectionSize;
                     iter++;         
 
                     if (InternalConst.INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU)   
@@ -150,7 +158,7 @@ namespace NetworkSimulatorLib.Models
                 
                 // The remainder from the last start position to the end becomes the final section,
                 // which can be shorter than the limit.
-                this.ParsedFile.Add(this.Content.Substring(iter * maxSize, this.Content.Length - iter * maxSize));   
+                this.ParsedFile.Add(this.Content.Substring(start, this.Content.Length - start));   
             }                    
         }
 
