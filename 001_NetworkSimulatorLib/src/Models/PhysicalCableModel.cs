@@ -40,7 +40,7 @@ namespace NetworkSimulatorLib.Models
                     transferTime = ConnectionParameters.Delay + ConnectionParameters.Jitter;
                 }
                 else
-                    transferTime = pduSize / (ConnectionParameters.Bandwidth / 8);
+                    transferTime += pduSize / (ConnectionParameters.Bandwidth / 8);
             }
 
             return transferTime;
