@@ -109,6 +109,7 @@ namespace NetworkSimulatorLib.Nodes
             seqNumOfFirstInWindow = 0;
             seqNumOfNthFrame = 0;
             seqWasSendedAgain = false;
+            expectedSeqNum = 0;
         }
 
         private void InitializeBufferAndSeqNumAccordingToSimType()
@@ -459,11 +460,9 @@ namespace NetworkSimulatorLib.Nodes
                 >= seqNumOfFirstInWindow && receivedAck.PduId <= seqNumOfNthFrame)) + "< ? window > [" + seqNumOfFirstInWindow + "-" + (seqNumOfFirstInWindow + windowSize) + "] N "
                 + seqNumOfNthFrame);
 
-            // An ACK is acted on only if ACKs are grouped (sendAckAfterNpdus other than 1) and its
-            // PduId lies between the window start and the last sent frame, or if
-            // AckReceivedAfterTimeout accepts its AckNo; with sendAckAfterNpdus of 1 the second
-            // test alone decides.
-            var notJustACkAck = (sendAckAfterNpdus != 1 &&
+            // An ACK is acted on only if its PduId lies between the window start and the last
+            // sent frame, or if AckReceivedAfterTimeout accepts its AckNo.
+            var notJustACkAck = (
                 receivedAck.PduId >= seqNumOfFirstInWindow && receivedAck.PduId <= seqNumOfNthFrame) || AckReceivedAfterTimeout((int)receivedAck.AckNo);
 
             if (notJustACkAck)
@@ -540,21 +539,27 @@ namespace NetworkSimulatorLib.Nodes
         private void NackMessageReceived(ProtocolDataUnitModel receivedPdu)     // reciever sends he haven't get the seq pdu we have to send it again
         {
             LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GCT() + "}");
-            // A NACK rewinds the last sent frame to the rejected PDU, so the window slides only
-            // once that PDU is acknowledged.
+            // A NACK resends the rejected PDU and every later PDU of the buffer, so the window
+            // slides only once the last of them is acknowledged.
             var seqPdu = buffer.Where(p => p.Pdu.PduId == receivedPdu.NackRrNum).First();
             seqNumOfNthFrame = seqPdu.Pdu.PduId;
             seqPdu.Pdu.IsCorrupted = false;
-            SendPduInNewThread(seqPdu.Pdu);
+            foreach (var pduData in buffer.Where(p => p.Pdu.PduId >= seqPdu.Pdu.PduId).ToList())
+            {
+                seqNumOfNthFrame = pduData.Pdu.PduId;
+                SendPduInNewThread(pduData.Pdu);
+            }
         }
 
         private void RrMessageReceived(ProtocolDataUnitModel receivedPdu)
         {
             // The receiver answers an RR only if its last sent frame or one of its recorded ACKs
-            // matches the queried id; the reply reuses that frame with the RR number copied in.
-            if (lastSendedFrame.PduId == receivedPdu.PduId || AllPdus.Count(pdu=>pdu.PduId == receivedPdu.PduId && pdu.PduType== PduTypes.ACK ) != 0)
+            // matches the queried id; the reply reuses the recorded ACK, or else the last sent
+            // frame, with the RR number copied in.
+            var ackMsg = AllPdus.LastOrDefault(pdu => pdu.PduId == receivedPdu.PduId && pdu.PduType == PduTypes.ACK);
+            if (ackMsg == null && lastSendedFrame != null && lastSendedFrame.PduId == receivedPdu.PduId) ackMsg = lastSendedFrame;
+            if (ackMsg != null)
             {
-                var ackMsg = lastSendedFrame;
                 ackMsg.NackRrNum = receivedPdu.NackRrNum;
                 SendPduByMessengerWithTransferDelay(ackMsg);
             }
