@@ -626,7 +626,7 @@ namespace NetworkSimulatorLib.Nodes
             serverWindow.CurrentWindow.Remove(receivedSeqPdu.PduId);
 
             UpdateGuiWindow(serverWindow.CurrentWindow, new List<int>(), NodeTypes.Server);
-            lastAcceptedSeqId = receivedSeqPdu.PduId;
+            lastAcceptedSeqId = Math.Max(lastAcceptedSeqId, receivedSeqPdu.PduId);
             //if server received all pdus from current window
             if (serverWindow.CurrentWindow.Count == 0)
             {
