@@ -506,7 +506,7 @@ namespace NetworkSimulatorLib.Nodes
                         .ToDictionary(x => x.Key, x => x.Value);
 
                     subWstartId = subWendId + 1;
-                    subWendId = subWstartId + (subWindowSize - 1) + i*subWindowSize;
+                    subWendId = subWstartId + (subWindowSize - 1);
 
                     LogDebug("new sub interval : [" + subWstartId + "; " + subWendId + "]", TypesOfLogMessages.DETAIL_DEBUG);
 
@@ -553,7 +553,7 @@ namespace NetworkSimulatorLib.Nodes
                     {
                         // for GUI debugging
                         subWstartId = subWendId + 1;
-                        subWendId = subWstartId + (subWindowSize - 1) + i * subWindowSize;
+                        subWendId = subWstartId + (subWindowSize - 1);
 
                     }
                 }
