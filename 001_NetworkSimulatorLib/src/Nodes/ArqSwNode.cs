@@ -161,6 +161,8 @@ namespace NetworkSimulatorLib.Nodes
             seqNumOfNthFrame = 0;
             seqWasSendedAgain = false;
             countOfReceivedSEQsMessages = 0;
+            expectedSeqNum = 0;
+            lastSendedFrame = null;
         }
 
         /// <summary>
@@ -477,12 +479,15 @@ namespace NetworkSimulatorLib.Nodes
             LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
             // First() throws if the NACKed id is no longer in PduBuffer.
             var pdu = PduBuffer.Where(p => p.Pdu.PduId == receivedPdu.NackRrNum).First();
-            // seqNumOfNthFrame is moved back to the resent PDU, so the window slides once that PDU
-            // is acknowledged.
-            seqNumOfNthFrame = pdu.Pdu.PduId;
+            // The NACKed PDU and every later buffered PDU are resent, and seqNumOfNthFrame ends at
+            // the last of them, so the window slides once that PDU is acknowledged.
             // Clears the corruption flag so the resent copy is not reported as corrupted.
             pdu.Pdu.IsCorrupted = false;
-            SendPduInNewThread(pdu.Pdu);
+            foreach (var resend in PduBuffer.Where(p => p.Pdu.PduId >= pdu.Pdu.PduId).ToList())
+            {
+                seqNumOfNthFrame = resend.Pdu.PduId;
+                SendPduInNewThread(resend.Pdu);
+            }
         }
 
         private void RrMessageReceived(ProtocolDataUnitModel receivedPdu)
