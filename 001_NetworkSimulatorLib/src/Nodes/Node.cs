@@ -477,7 +477,6 @@ namespace NetworkSimulatorLib.Nodes
 							ProtocolDataUnitModel acceptedSeqPdu = buffer.First();
 							acceptedSeqPdu.PduType = PduTypes.SEQ_ACCEPTED;
 							AllPdus.Find(pdu => pdu.PduGuid == acceptedSeqPdu.PduGuid).PduType = PduTypes.SEQ_ACCEPTED;
-							SendAllMessagesFromBuffer();
 							SendMessageToGuiTimmer(acceptedSeqPdu.PduGuid, Enums.CutDownTimerActions.STOP, TimeSpan.MinValue);
 							NotifyGuiDataList(acceptedSeqPdu, NodeTypes.Client_A);
 							ActualizeBuffers();
@@ -702,6 +701,8 @@ namespace NetworkSimulatorLib.Nodes
 			allPackets = new List<Packet>();
 			window = new ArqWindow();
 			countOfReceivedSEQsMessages = 0;
+			lastSendedPdu = null;
+			seqWasSendedAgain = false;
 		}
 
 		private void SendMessageToGuiTimmer(ProtocolDataUnitModel pdu, Enums.CutDownTimerActions action, double time)
