@@ -23,6 +23,7 @@ namespace NetworkSimulatorLib.Nodes
     {
         private IMessenger messenger;
         private Random randomClass;
+        private readonly object allPdusLock = new object();
 
         public NodeTypes NodeType { get; set; }
 
@@ -127,12 +128,10 @@ namespace NetworkSimulatorLib.Nodes
 
         public void UnsubscribeFromMessages()
         {
-            // A node that never started never subscribed, so it skips unsubscribing.
-            if (wasUsed)
-            {
-                UnSubscribeForMessage();
-                LogDebug("NodeBase unsubscribed ", TypesOfLogMessages.DEBUG);
-            }
+            // A node that never started still holds the subscriptions made by its constructor, so
+            // it unsubscribes as well.
+            UnSubscribeForMessage();
+            LogDebug("NodeBase unsubscribed ", TypesOfLogMessages.DEBUG);
         }
 
         private void ParametersUploadedMessageReceivedFunction(GlobalParametersUploadedMessage obj)
@@ -737,7 +736,10 @@ namespace NetworkSimulatorLib.Nodes
                 messenger.Send<PduTransferedMessage>(new PduTransferedMessage(
                     Parameters.NodeType, ProtocolDataUnitModel.Copy(pdu), 0, Parameters.GlobalId, came_to));
 
-                AllPdus.Add(ProtocolDataUnitModel.Copy(pdu));
+                lock (allPdusLock)
+                {
+                    AllPdus.Add(ProtocolDataUnitModel.Copy(pdu));
+                }
             });
         }
 
