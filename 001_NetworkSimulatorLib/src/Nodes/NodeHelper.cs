@@ -34,7 +34,7 @@ namespace NetworkSimulatorLib.Nodes
 					payloadModel = new PduPayloadModel((int)seqNum, (int)ackNum);
          			break;
 				case PduTypes.SYN_ACK:
-					controlBits = TcpControlBits.Synchronize;
+					controlBits = TcpControlBits.Synchronize | TcpControlBits.Acknowledgment;
 					seqNum = 0;
 					ackNum = 1;
 					payloadModel = new PduPayloadModel((int)seqNum, (int)ackNum);
