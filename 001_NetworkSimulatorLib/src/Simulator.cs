@@ -199,6 +199,11 @@ namespace NetworkSimulatorLib
                     {
                         LogDebug(NodesInNetwork[obj.NodeId].Parameters.HostName + " is ready !!");
                         startNodeGuids.Remove(obj.NodeId);
+                        if (startNodeGuids.Count == 0)
+                        {
+                            LogDebug(" --- all initialized start transfer --- ");
+                            break;
+                        }
                         var firstNode = NodesInNetwork[startNodeGuids.First()];
                         LogDebug(firstNode.Parameters.HostName + " will be started !!");
                         messenger?.Send(new SimStartedInternalMessage(DateTime.Now, firstNode.NodeType, firstNode.Parameters.NodeId));
@@ -448,7 +453,7 @@ namespace NetworkSimulatorLib
                     else
                     {
                         pcB = new ArqSrGbnNode(messenger, ipGwB, NetworkParameters, NetworkParameters.CablesInNetwork[ConnectedSites.Sw2_Serv],rnd);
-                        pcA = new ArqSrGbnNode(messenger, ipA, NetworkParameters, NetworkParameters.CablesInNetwork[ConnectedSites.PcB_Sw1],rnd);
+                        pcA = new ArqSrGbnNode(messenger, ipA, NetworkParameters, NetworkParameters.CablesInNetwork[ConnectedSites.PcA_Sw1],rnd);
                     }
 
                     // Each end system sends to its neighbouring switch entry, not to the far end
@@ -767,7 +772,7 @@ namespace NetworkSimulatorLib
                     AddToWindowList(new List<int>() {0},NodeTypes.Server);
                     break;
                 case ArqProtocols.ARQ_GoBackN:
-                    AddToWindowList(Enumerable.Range(0, NetworkParameters.WindowSize - 1).ToList(), NodeTypes.Server);
+                    AddToWindowList(Enumerable.Range(0, NetworkParameters.WindowSize).ToList(), NodeTypes.Client_A);
                     AddToWindowList(new List<int> { 0 }, NodeTypes.Server);
 
                     break;
