@@ -51,7 +51,9 @@ namespace PcapDotNet.Packets.IpV6
         internal override IpV6MobilityOption CreateInstance(DataSegment data)
         {
             // Reads the first 4 bytes as a big-endian unsigned integer, so bytes 00 00 01 02 give
-            // a counter of 258. The data is assumed to hold at least OptionDataLength bytes.
+            // a counter of 258. Data shorter than OptionDataLength bytes gives null.
+            if (data.Length < OptionDataLength)
+                return null;
             return new IpV6MobilityOptionRestartCounter(data.ReadUInt(0, Endianity.Big));
         }
 
