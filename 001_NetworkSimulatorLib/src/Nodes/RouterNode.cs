@@ -103,13 +103,10 @@ namespace NetworkSimulatorLib.Nodes
 
         public void UnsubscribeFromMessages()
         {
-            // Handlers are removed only when this node was started. A node that never ran keeps
-            // its subscriptions.
-            if (wasUsed)
-            {
-                UnSubscribeForMessage();
-                LogDebug(Parameters.HostName + " was unsubscribed ");
-            }
+            // A node that never ran still holds the subscriptions made by its constructor, so it
+            // unsubscribes as well.
+            UnSubscribeForMessage();
+            LogDebug(Parameters.HostName + " was unsubscribed ");
         }
 
         /// <summary>
