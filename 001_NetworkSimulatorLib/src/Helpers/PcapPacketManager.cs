@@ -20,8 +20,8 @@ namespace NetworkSimulatorLib.Helpers
     {
         /// <summary>
         /// Builds the frame, then for TCP overwrites the TCP flags byte so the capture shows the
-        /// handshake or data flag that matches the PDU type. Only the flags byte changes; the
-        /// checksum computed by Build is not recomputed.
+        /// handshake or data flag that matches the PDU type. The patched flags are then copied
+        /// into the TCP layer and the frame is rebuilt, so the TCP checksum covers them.
         /// </summary>
         private static Packet BuildPacket(ILayer[] layers, DateTime packetTimestamp, PduTypes pduType)
         {
@@ -44,7 +44,7 @@ namespace NetworkSimulatorLib.Helpers
             // options, plus 13, the position of the flags byte inside the TCP header. It holds
             // only while IPv4 options stay None. Enum GetHashCode returns the underlying value, so
             // SYN+ACK writes 0x12 (18) and FIN+ACK writes 0x11 (17). Types not listed here keep
-            // the flags from ControlBit.
+            // the flags from ControlBit and are returned as built.
             switch (pduType)
             {
                 case PduTypes.SEQ:
@@ -59,6 +59,15 @@ namespace NetworkSimulatorLib.Helpers
                 case PduTypes.ACK_3:
                 case PduTypes.ACK_4:
                     { packet.Buffer[dataOffset] = (byte)TcpFlags.ACK.GetHashCode(); break; }
+                default:
+                    return packet;
+            }
+
+            var tcpLayer = layers.OfType<TcpLayer>().FirstOrDefault();
+            if (tcpLayer != null)
+            {
+                tcpLayer.ControlBits = (TcpControlBits)(((int)tcpLayer.ControlBits & ~0xFF) | packet.Buffer[dataOffset]);
+                packet = builder.Build(packetTimestamp);
             }
 
             return packet;
