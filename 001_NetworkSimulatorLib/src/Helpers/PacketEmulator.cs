@@ -42,7 +42,8 @@ namespace NetworkSimulatorLib.Helpers
             // into the TCP header reaches the TCP flags byte; adding IP options would move it.
             int flagoffset = 14 + 20 + 12 + 1; // 47
             // Each case overwrites the whole flags byte after the build, replacing whatever
-            // ControlBit set; other PDU types keep the built flags.
+            // ControlBit set; other PDU types keep the built flags. The frame is then rebuilt with
+            // these flags, so the TCP checksum covers them.
             switch (pduType)
             {
                 case PduTypes.SEQ:
@@ -63,6 +64,12 @@ namespace NetworkSimulatorLib.Helpers
                     break;
                 default:
                     break;
+            }
+            var tcpLayer = layers.OfType<TcpLayer>().FirstOrDefault();
+            if (tcpLayer != null)
+            {
+                tcpLayer.ControlBits = (TcpControlBits)(((int)tcpLayer.ControlBits & ~0xFF) | packet.Buffer[flagoffset]);
+                packet = packetBuilder.Build(packetTimestamp);
             }
 
             return packet;
