@@ -73,8 +73,14 @@ namespace NetworkSimulatorLib.Tests
             Assert.InRange(transferSeconds[2], 0.49, 1.0);
         }
 
-        [Fact]
-        public async Task TextFileArrivesAtTheServerInOrder()
+        /// <summary>
+        /// With the HTTP header on the first PDU only, the first section is shorter and the later
+        /// sections follow on from its end.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task TextFileArrivesAtTheServerInOrder(bool httpHeaderOnlyInFirstPdu)
         {
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             var text = string.Concat(Enumerable.Range(0, 60).Select(line => "Line " + line + ": the quick brown fox jumps over the lazy dog.\n"));
@@ -83,7 +89,8 @@ namespace NetworkSimulatorLib.Tests
             try
             {
                 var messenger = new Messenger();
-                var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.05", "SEND_TEXT_FILE=true", "FILE_TO_TRANSFER_PATH=" + file, "IS_PACKET_METOD_IN_USE=true");
+                var simulator = Setup(messenger, "NumberOfPackets=3", "Delay=0.05", "SEND_TEXT_FILE=true", "FILE_TO_TRANSFER_PATH=" + file, "IS_PACKET_METOD_IN_USE=true",
+                    "INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU=" + httpHeaderOnlyInFirstPdu);
                 await Stopped(simulator, Start(messenger, simulator));
 
                 var contents = ReceivedSegments(simulator).Select(pdu => Regex.Replace(pdu.PayloadData.Content, @"^\[\d+/\d+\]", ""));
@@ -93,6 +100,7 @@ namespace NetworkSimulatorLib.Tests
             {
                 InternalConst.SEND_TEXT_FILE = false;
                 InternalConst.FILE_TO_TRANSFER_PATH = string.Empty;
+                InternalConst.INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU = false;
                 InternalConst.IS_PACKET_METOD_IN_USE = wasPacketMethod;
             }
         }
