@@ -894,6 +894,8 @@ namespace NetworkSimulatorLib.Nodes
                     var ack = NodeHelper.GenerateAck(Parameters, receivedRRpdu, NetworkParameters);
                     ack.AckNo = (uint)receivedRRpdu.NackRrNum;
                     ack.PduId = receivedRRpdu.NackRrNum;
+                    // Nothing was received for this id, so the reply must not accept it at the sender.
+                    ack.PayloadData.AckIsRequested = false;
 
                     if (!lastSendedFrames.ContainsKey(receivedRRpdu.NackRrNum))
                         lastSendedFrames.Add(ack.PduId, ack);
