@@ -56,10 +56,10 @@ namespace NetworkSimulatorLib.Models
         {
             // Needs at least two entries in ConnectedSites or indexing throws; the timestamp is
             // appended straight after the text with no separator.
-            this.messenger.Send(new LogMessage(LogTargets.FILE_CONSOLE, "link " + ConnectedSites[0].ToString() + "-" + ConnectedSites[1].ToString() +" " + text + this.GCT(), TypesOfLogMessages.DEBUG));
+            this.messenger.Send(new LogMessage(LogTargets.FILE_CONSOLE, "link " + ConnectedSites[0].ToString() + "-" + ConnectedSites[1].ToString() +" " + text + this.GetCurrentTime(), TypesOfLogMessages.DEBUG));
         }
 
-        private string GCT()
+        private string GetCurrentTime()
         {
             // Local time in the current culture's default format.
             return DateTime.Now.ToString();

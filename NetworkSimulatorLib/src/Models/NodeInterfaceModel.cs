@@ -103,14 +103,14 @@ namespace NetworkSimulatorLib.Models
             this.messenger.Send(
                 new LogMessage(
                                     LogTargets.FILE_CONSOLE,
-                                    " -- Interface no. " + this.InterfaceId + " " + this.InterfaceOwner.ToString() + " " + text + GCTID()
+                                    " -- Interface no. " + this.InterfaceId + " " + this.InterfaceOwner.ToString() + " " + text + GetCurrentThreadId()
                                     , TypesOfLogMessages.DEBUG));
         }
 
         /// <summary>
         /// Appends the managed thread id so log lines from different threads can be told apart.
         /// </summary>
-        internal string GCTID() => " current thread: " + Thread.CurrentThread.ManagedThreadId;      
+        internal string GetCurrentThreadId() => " current thread: " + Thread.CurrentThread.ManagedThreadId;      
         /// <summary>
         /// Returns the live list, so callers share and can change the stored captures.
         /// </summary>

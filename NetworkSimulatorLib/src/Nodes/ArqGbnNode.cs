@@ -244,14 +244,14 @@ namespace NetworkSimulatorLib.Nodes
             {
                 case PduTypes.SYN:                                  //1.
                     currentTcpState = TcpState.STARTING;
-                    LogDebug(" SYN received creating SYN_ACK !! {" + GCT() + "}");
+                    LogDebug(" SYN received creating SYN_ACK !! {" + GetCurrentTime() + "}");
                     LogTxtToGui("-- Zahájení TCP spojení --");
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.SYN_ACK);
                     break;
 
                 case PduTypes.SYN_ACK:                              //2.
                     currentTcpState = TcpState.TRANSFER;
-                    LogDebug(" SYN_ACK received creating ACK !!" + "{" + GCT() + "}");
+                    LogDebug(" SYN_ACK received creating ACK !!" + "{" + GetCurrentTime() + "}");
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_3);
                     break;
 
@@ -264,14 +264,14 @@ namespace NetworkSimulatorLib.Nodes
                     break;
 
                 case PduTypes.FIN_ACK:                      // 4.                       ending TCP CONNECTION
-                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GCT() + "}");
+                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GetCurrentTime() + "}");
                     messenger.Send(new SimulationStatusTextLabelMessage("-- Ukoncení TCP spojení, odesílaní FIN --"));
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_4);
                     // A FIN_ACK is answered with ACK_4 and, unless two FIN_ACKs are already
                     // recorded, with a FIN_ACK of its own to close this side too.
                     if (AllPdus.FindAll(pdu => pdu.PduType == PduTypes.FIN_ACK).Count != 2)              //pokud to je FIN_ACK ktere file poslalo nereagujem...
                     {
-                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GCT() + "}");
+                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GetCurrentTime() + "}");
                         SendSynSynAckAckFinMessages(receivedPdu, PduTypes.FIN_ACK);
                     }
                     break;
@@ -538,7 +538,7 @@ namespace NetworkSimulatorLib.Nodes
 
         private void NackMessageReceived(ProtocolDataUnitModel receivedPdu)     // reciever sends he haven't get the seq pdu we have to send it again
         {
-            LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GCT() + "}");
+            LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GetCurrentTime() + "}");
             // A NACK resends the rejected PDU and every later PDU of the buffer, so the window
             // slides only once the last of them is acknowledged.
             var seqPdu = buffer.Where(p => p.Pdu.PduId == receivedPdu.NackRrNum).First();

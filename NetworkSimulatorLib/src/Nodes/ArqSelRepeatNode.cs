@@ -298,14 +298,14 @@ namespace NetworkSimulatorLib.Nodes
             {
                 case PduTypes.SYN:
                     currentTcpState = TcpState.STARTING;
-                    LogDebug($" SYN received creating SYN_ACK !! {{{GCT()}}}");
+                    LogDebug($" SYN received creating SYN_ACK !! {{{GetCurrentTime()}}}");
                     LogTxtToGui("-- Zahájení TCP spojení --");
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.SYN_ACK);
                     break;
 
                 case PduTypes.SYN_ACK:
                     currentTcpState = TcpState.TRANSFER;
-                    LogDebug($" SYN_ACK received creating ACK !!{{{GCT()}}}");
+                    LogDebug($" SYN_ACK received creating ACK !!{{{GetCurrentTime()}}}");
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_3);
                     break;
 
@@ -318,14 +318,14 @@ namespace NetworkSimulatorLib.Nodes
                     break;
 
                 case PduTypes.FIN_ACK:
-                    LogDebug($" FYN_ACK received creating ACK-4 !! {{{GCT()}}}");
+                    LogDebug($" FYN_ACK received creating ACK-4 !! {{{GetCurrentTime()}}}");
                     messenger.Send(new SimulationStatusTextLabelMessage("-- Ukoncení TCP spojení, odesílaní FIN --"));
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_4);
                     // When this side has stored fewer or more than two FIN_ACKs, it also sends its
                     // own FIN_ACK after the ACK_4. Once two are stored it only acknowledges.
                     if (AllPdus.FindAll(pdu => pdu.PduType == PduTypes.FIN_ACK).Count != 2)
                     {
-                        LogDebug($" FYN_ACK received creating ACK and FIN_ACK!! {{{GCT()}}}");
+                        LogDebug($" FYN_ACK received creating ACK and FIN_ACK!! {{{GetCurrentTime()}}}");
                         SendSynSynAckAckFinMessages(receivedPdu, PduTypes.FIN_ACK);
                     }
                     break;
@@ -747,7 +747,7 @@ namespace NetworkSimulatorLib.Nodes
         /// <param name="receivedPdu"></param>
         private void NackMessageReceived(ProtocolDataUnitModel receivedPdu)
         {
-            LogDebug($" NACK {receivedPdu.NackRrNum}received !! {{{GCT()}}}");
+            LogDebug($" NACK {receivedPdu.NackRrNum}received !! {{{GetCurrentTime()}}}");
             // NackRrNum holds the id of the corrupted PDU. First() throws when that id is no
             // longer buffered.
             PduStateModel pdu = this.buffer.Where(p => p.Pdu.PduId == receivedPdu.NackRrNum).First();

@@ -189,7 +189,7 @@ namespace NetworkSimulatorLib.Nodes
             {
                 case PduTypes.SYN:
                     currentTcpState = TcpState.STARTING;
-                    LogDebug(" SYN received creating SYN_ACK !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" SYN received creating SYN_ACK !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     LogTxtToGui("-- Zahájení TCP spojení --");
                     // Answers the SYN with SYN_ACK. SendSynSynAckAckFinMessages also updates
                     // currentTcpState from the new frame type.
@@ -197,7 +197,7 @@ namespace NetworkSimulatorLib.Nodes
                     break;
                 case PduTypes.SYN_ACK:
                     currentTcpState = TcpState.TRANSFER;
-                    LogDebug(" SYN_ACK received creating ACK !!{" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" SYN_ACK received creating ACK !!{" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_3);
                     break;
                 case PduTypes.ACK_3:
@@ -210,7 +210,7 @@ namespace NetworkSimulatorLib.Nodes
                         SendAllMessagesFromCurrentWindow();
                     break;
                 case PduTypes.FIN_ACK:
-                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     messenger.Send(new SimulationStatusTextLabelMessage("-- Ukoncení TCP spojení, odesílaní FIN --"));
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_4);
                     // Teardown needs a FIN_ACK in each direction. Until two FIN_ACK frames are in
@@ -218,7 +218,7 @@ namespace NetworkSimulatorLib.Nodes
                     // peer's.
                     if (AllPdus.FindAll(pdu => pdu.PduType == PduTypes.FIN_ACK).Count != 2)
                     {
-                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                         SendSynSynAckAckFinMessages(receivedPdu, PduTypes.FIN_ACK);
                     }
                     break;

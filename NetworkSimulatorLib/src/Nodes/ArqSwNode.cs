@@ -201,14 +201,14 @@ namespace NetworkSimulatorLib.Nodes
                 case PduTypes.SYN:
                     // TCP ZAHAJENI SPOJENI
                     currentTcpState = TcpState.STARTING;
-                    LogDebug(" SYN received creating SYN_ACK !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" SYN received creating SYN_ACK !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     LogTxtToGui("-- Zahájení TCP spojení --");
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.SYN_ACK);
                     break;
                 case PduTypes.SYN_ACK:
                     // TCP ZAHAJENI SPOJENI
                     currentTcpState = TcpState.TRANSFER;
-                    LogDebug(" SYN_ACK received creating ACK !!{" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" SYN_ACK received creating ACK !!{" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_3);
                     break;
                 case PduTypes.ACK_3:
@@ -222,7 +222,7 @@ namespace NetworkSimulatorLib.Nodes
                     break;
                 case PduTypes.FIN_ACK:
                     // ukonceni TCP
-                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                    LogDebug(" FYN_ACK received creating ACK-4 !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                     messenger.Send(new SimulationStatusTextLabelMessage("-- Ukoncení TCP spojení, odesílaní FIN --", false));
 
                     SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_4);
@@ -230,7 +230,7 @@ namespace NetworkSimulatorLib.Nodes
                     // has not sent its own FIN_ACK yet and answers with one after ACK_4.
                     if (AllPdus.FindAll(pdu => (pdu.PduType == PduTypes.FIN_ACK)).Count != 2)
                     {
-                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                        LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
                         SendSynSynAckAckFinMessages(receivedPdu, PduTypes.FIN_ACK);
                     }
                     break;
@@ -476,7 +476,7 @@ namespace NetworkSimulatorLib.Nodes
 
         private void NackMessageReceived(ProtocolDataUnitModel receivedPdu)
         {
-            LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+            LogDebug(" NACK " + receivedPdu.NackRrNum + "received !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
             // First() throws if the NACKed id is no longer in PduBuffer.
             var pdu = PduBuffer.Where(p => p.Pdu.PduId == receivedPdu.NackRrNum).First();
             // The NACKed PDU and every later buffered PDU are resent, and seqNumOfNthFrame ends at

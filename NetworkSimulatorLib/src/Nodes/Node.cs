@@ -366,13 +366,13 @@ namespace NetworkSimulatorLib.Nodes
 			{
 				case PduTypes.SYN:
 					currentTcpState = TcpState.STARTING;
-					LogDebug(" SYN received creating SYN_ACK !! {" + GCT() + "}");
+					LogDebug(" SYN received creating SYN_ACK !! {" + GetCurrentTime() + "}");
 					LogTxtToGui("-- TCP spojení zahájeno --");
 					SendSynSynAckAckFinMessages(receivedPdu, PduTypes.SYN_ACK);
 					break;
 				case PduTypes.SYN_ACK:
 					currentTcpState = TcpState.TRANSFER;
-					LogDebug(" SYN_ACK received creating ACK !!{" + GCT() + "}");
+					LogDebug(" SYN_ACK received creating ACK !!{" + GetCurrentTime() + "}");
 					SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_3);
 					break;
 				case PduTypes.ACK_3:
@@ -495,14 +495,14 @@ namespace NetworkSimulatorLib.Nodes
 				case PduTypes.FIN_ACK:
 					receivedPdu.PduTransferTime = GetTransferDelay();
 					messenger.Send(new SimulationStatusTextLabelMessage("-- Ukoncení TCP spojení, odesílaní FIN --"));
-					LogDebug(" FYN_ACK received creating ACK-4 !! {" + GCT() + "}");
+					LogDebug(" FYN_ACK received creating ACK-4 !! {" + GetCurrentTime() + "}");
 					SendSynSynAckAckFinMessages(receivedPdu, PduTypes.ACK_4);
 					// Each side sends one FIN_ACK in the teardown. A node that receives a FIN_ACK
 					// while fewer than two are recorded answers with its own FIN_ACK after the
 					// ACK_4; once both are recorded it only acknowledges.
 					if (!(AllPdus.FindAll(pdu => pdu.PduType == PduTypes.FIN_ACK).Count == 2))
 					{
-						LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GCT() + "}");
+						LogDebug(" FYN_ACK received creating ACK and FIN_ACK!! {" + GetCurrentTime() + "}");
 						SendSynSynAckAckFinMessages(receivedPdu, PduTypes.FIN_ACK);
 					}
 					break;
@@ -689,7 +689,7 @@ namespace NetworkSimulatorLib.Nodes
 
 		private void NotifyGuiDataList(ProtocolDataUnitModel pdu, NodeTypes clientServerListInGui, bool isInitial = false)
 		{
-			LogDebug($" -- To gui message >   [{pdu.SourceIP} -> {pdu.DestinationIP}]<{pdu.PduGuid}>{GCTID()}");
+			LogDebug($" -- To gui message >   [{pdu.SourceIP} -> {pdu.DestinationIP}]<{pdu.PduGuid}>{GetCurrentThreadId()}");
 
 			messenger.Send(new NewPduSendForGuiMessage(pdu, clientServerListInGui, isInitial, ""));
 		}

@@ -582,7 +582,7 @@ namespace NetworkSimulatorLib.Nodes
             // here.
             if (receivedNack.PayloadData.UnAckPdus.Count == 0) //standart handling
             {
-                LogDebug(" standard NACK " + receivedNack.NackRrNum + "received !! {" + GCT() + "}", TypesOfLogMessages.DEBUG);
+                LogDebug(" standard NACK " + receivedNack.NackRrNum + "received !! {" + GetCurrentTime() + "}", TypesOfLogMessages.DEBUG);
 
                 //get frame for sending
                 PduStateModel record = PduBuffer.Where(p => p.Pdu.PduId == receivedNack.NackRrNum).First();
@@ -664,7 +664,7 @@ namespace NetworkSimulatorLib.Nodes
             string smerLabel = string.Empty;
             smerLabel = isSending ? "     SENDING" : "     RECEIVED";
             LogDebug(smerLabel + ": " + pduToSend.PduType + "\t       | SEQ: " + (int)pduToSend.SequenceNo +
-                     " | ACK: " + pduToSend.AckNo + " | Id: " + pduToSend.PduId + " |       " + DateTime.Now.ToString("mm':'ss'.'ff ffff") + " | " + pduToSend.PduGuid + " | " + GCTID(), TypesOfLogMessages.DEBUG);
+                     " | ACK: " + pduToSend.AckNo + " | Id: " + pduToSend.PduId + " |       " + DateTime.Now.ToString("mm':'ss'.'ff ffff") + " | " + pduToSend.PduGuid + " | " + GetCurrentThreadId(), TypesOfLogMessages.DEBUG);
         }
 
         internal void LogDebug(string text, TypesOfLogMessages logType = TypesOfLogMessages.DEBUG)
@@ -676,7 +676,7 @@ namespace NetworkSimulatorLib.Nodes
             }
 
             if (logType != TypesOfLogMessages.DETAIL_DEBUG)
-                messenger.Send<LogMessage>(new LogMessage(LogTargets.FILE_CONSOLE, tabBefore + Parameters.HostName + " " + text + GCTID(), logType));
+                messenger.Send<LogMessage>(new LogMessage(LogTargets.FILE_CONSOLE, tabBefore + Parameters.HostName + " " + text + GetCurrentThreadId(), logType));
         }
 
         internal void LogTxtToGui(string text)
@@ -689,12 +689,12 @@ namespace NetworkSimulatorLib.Nodes
             PdusToSend.Add(pdu);
         }
 
-        internal string GCT()
+        internal string GetCurrentTime()
         {
             return DateTime.Now.ToString();
         }
 
-        internal string GCTID()
+        internal string GetCurrentThreadId()
         {
             return " current thread: " + Thread.CurrentThread.ManagedThreadId;
         }

@@ -323,15 +323,15 @@ namespace NetworkSimulatorLib.Nodes
                 }
                 // The time is printed as minutes:seconds.fraction, for example 07:42.12 3456,
                 // along with the thread id to help trace parallel handling.
-                LogDebug(transferString + pduToSend.PduType + "       | SEQ: " + pduToSend.SequenceNo + " | ACK: " + pduToSend.AckNo + " |" + DateTime.Now.ToString("mm':'ss'.'ff ffff") + "| id:" + pduToSend.PduId + "|  requested:" + pduToSend.PayloadData.AckIsRequested + "| s:" + pduToSend.SourceMAC + "->" + pduToSend.DestinationMAC + " | " + GCTID());
+                LogDebug(transferString + pduToSend.PduType + "       | SEQ: " + pduToSend.SequenceNo + " | ACK: " + pduToSend.AckNo + " |" + DateTime.Now.ToString("mm':'ss'.'ff ffff") + "| id:" + pduToSend.PduId + "|  requested:" + pduToSend.PayloadData.AckIsRequested + "| s:" + pduToSend.SourceMAC + "->" + pduToSend.DestinationMAC + " | " + GetCurrentThreadId());
             }
         }
         internal void LogDebug(string text)
         {
             // Every log line carries the host name and the managed thread id. This needs
             // Parameters to be set before anything is logged.
-            messenger.Send(new LogMessage(LogTargets.FILE_CONSOLE, " >> " + Parameters.HostName + " " + text + GCTID(), TypesOfLogMessages.DEBUG));
+            messenger.Send(new LogMessage(LogTargets.FILE_CONSOLE, " >> " + Parameters.HostName + " " + text + GetCurrentThreadId(), TypesOfLogMessages.DEBUG));
         }
-        internal string GCTID() => " current thread: " + System.Threading.Thread.CurrentThread.ManagedThreadId;
+        internal string GetCurrentThreadId() => " current thread: " + System.Threading.Thread.CurrentThread.ManagedThreadId;
     }
 }
