@@ -461,54 +461,54 @@ namespace NetworkSimulatorLib
                     pcB.ReceiverParameters = ipB;
                     pcA.ReceiverParameters = ipGwA;
 
-                    // R1
+                    // SW1
                     // to clientB
-                    var r1ConTable = new ConnectionTable();
+                    var sw1ConTable = new ConnectionTable();
                     // The two port ids give the interface a route leaves from and the one it
                     // arrives on. They must match the interface ids given to the node that uses
                     // this table.
-                    var toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "50:40:1f:c3:81:2c", "87:f7:c7:8a:51:0a", 2, id, "255.255.255.0", "255.255.255.0");
-                    r1ConTable.AddStaticRouteInformations(toClientB);
+                    var sw1_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "50:40:1f:c3:81:2c", "87:f7:c7:8a:51:0a", 2, id, "255.255.255.0", "255.255.255.0");
+                    sw1ConTable.AddStaticRouteInformations(sw1_toClientB);
 
 
-                    var toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, pcA.ReceiverParameters.MacAddress, pcA.Parameters.MacAddress, id, 2, "255.255.255.0", "255.255.255.0");
-                    r1ConTable.AddStaticRouteInformations(toClientA);
+                    var sw1_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, pcA.ReceiverParameters.MacAddress, pcA.Parameters.MacAddress, id, 2, "255.255.255.0", "255.255.255.0");
+                    sw1ConTable.AddStaticRouteInformations(sw1_toClientA);
+
+                    // R1
+                    // to clientB
+                    var r1ConTable = new ConnectionTable();
+                    var r1_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "a0:a8:cd:b7:da:a9", "87:f7:c7:8a:52:1b", 1, 0, "255.255.255.0", "255.255.255.0");
+                    r1ConTable.AddStaticRouteInformations(r1_toClientB);
+
+                    var r1_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "87:f7:c7:8a:51:0a", "50:40:1f:c3:81:2c", 0, 1, "255.255.255.0", "255.255.255.0");
+                    r1ConTable.AddStaticRouteInformations(r1_toClientA);
 
                     // R2
                     // to clientB
                     var r2ConTable = new ConnectionTable();
-                    var r2_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "a0:a8:cd:b7:da:a9", "87:f7:c7:8a:52:1b", 1, 0, "255.255.255.0", "255.255.255.0");
+                    var r2_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "88:f7:c7:8a:59:2e", "50:40:1f:c3:82:1b", 0, 1, "255.255.255.0", "255.255.255.0"); // match on port id 
+                    var r2_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "87:f7:c7:8a:52:1b", "a0:a8:cd:b7:da:a9", 1, 0, "255.255.255.0", "255.255.255.0");
                     r2ConTable.AddStaticRouteInformations(r2_toClientB);
-
-                    var r2_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "87:f7:c7:8a:51:0a", "50:40:1f:c3:81:2c", 0, 1, "255.255.255.0", "255.255.255.0");
                     r2ConTable.AddStaticRouteInformations(r2_toClientA);
 
                     // SW2
                     // to clientB
                     var sw2ConTable = new ConnectionTable();
-                    var sw2_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "88:f7:c7:8a:59:2e", "50:40:1f:c3:82:1b", 0, 1, "255.255.255.0", "255.255.255.0"); // match on port id 
-                    var sw2_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "87:f7:c7:8a:52:1b", "a0:a8:cd:b7:da:a9", 1, 0, "255.255.255.0", "255.255.255.0");
+                    var sw2_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "50:40:1f:c3:82:0a", pcB.Parameters.MacAddress, 0, 1, "255.255.255.0", "255.255.255.0"); // match on port id 
+                    var sw2_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "50:40:1f:c3:82:1b", "88:f7:c7:8a:59:2e", 1, 0, "255.255.255.0", "255.255.255.0");
                     sw2ConTable.AddStaticRouteInformations(sw2_toClientB);
                     sw2ConTable.AddStaticRouteInformations(sw2_toClientA);
-
-                    // SW1
-                    // to clientB
-                    var sw1ConTable = new ConnectionTable();
-                    var sw1_toClientB = new StaticRoute(pcA.Parameters.IpAddress, pcB.Parameters.IpAddress, "50:40:1f:c3:82:0a", pcB.Parameters.MacAddress, 0, 1, "255.255.255.0", "255.255.255.0"); // match on port id 
-                    var sw1_toClientA = new StaticRoute(pcB.Parameters.IpAddress, pcA.Parameters.IpAddress, "50:40:1f:c3:82:1b", "88:f7:c7:8a:59:2e", 1, 0, "255.255.255.0", "255.255.255.0");
-                    sw1ConTable.AddStaticRouteInformations(sw1_toClientB);
-                    sw1ConTable.AddStaticRouteInformations(sw1_toClientA);
 
 
 
                     // gateway nodes for routing
                     
-                    var Rp = NodeHelper.GetNodeParameters(NetworkParameters,4);
-                    var Rl = NodeHelper.GetNodeParameters(NetworkParameters,6);
+                    var r1Parameters = NodeHelper.GetNodeParameters(NetworkParameters,4);
+                    var r2Parameters = NodeHelper.GetNodeParameters(NetworkParameters,6);
 
                     //// nodes definition
-                    var R1 = new RouterNode(messenger, r2ConTable, NetworkParameters) {Parameters = Rp, NodeType = NodeTypes.Router };
-                    var R2 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = Rl, NodeType = NodeTypes.Router };
+                    var R1 = new RouterNode(messenger, r1ConTable, NetworkParameters) {Parameters = r1Parameters, NodeType = NodeTypes.Router };
+                    var R2 = new RouterNode(messenger, r2ConTable, NetworkParameters) { Parameters = r2Parameters, NodeType = NodeTypes.Router };
 
                     // r1 ifs
                     var R1ifs = new List<NodeInterfaceModel>();
@@ -527,7 +527,7 @@ namespace NetworkSimulatorLib
                     R2ifs.Add(r2if0);
                     R2.AddInterfaces(R2ifs);
 
-                    var R3 = new RouterNode(messenger, r1ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 3), NodeType = NodeTypes.Switch_L2 };
+                    var R3 = new RouterNode(messenger, sw1ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 3), NodeType = NodeTypes.Switch_L2 };
                     //r3 ifs
                     var r3ifs = new List<NodeInterfaceModel>();
                     var r3if1 = new NodeInterfaceModel(messenger, id, pcA.ReceiverParameters.MacAddress, "87:f7:c7:8a:51:0a", NetworkParameters.CablesInNetwork[ConnectedSites.PcA_Sw1], R3.Parameters.HostName, R3.NodeType, R3.Parameters.NodeId, R3.Parameters.GlobalId);
@@ -536,7 +536,7 @@ namespace NetworkSimulatorLib
                     r3ifs.Add(r3if2);
                     R3.AddInterfaces(r3ifs);
 
-                    var R4 = new RouterNode(messenger, sw1ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 8), NodeType = NodeTypes.Switch_L2 };
+                    var R4 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 8), NodeType = NodeTypes.Switch_L2 };
                     //r4 ifs
                     var r4ifs = new List<NodeInterfaceModel>();
                     var r4if1 = new NodeInterfaceModel(messenger, 0, pcB.ReceiverParameters.MacAddress, pcB.Parameters.MacAddress, NetworkParameters.CablesInNetwork[ConnectedSites.Sw2_Serv], R4.Parameters.HostName, R4.NodeType, R4.Parameters.NodeId, R4.Parameters.GlobalId);
