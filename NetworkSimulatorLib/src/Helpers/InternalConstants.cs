@@ -523,16 +523,16 @@ namespace NetworkSimulatorLib.Helpers
 
         public ArqWindow(int startOf, int endOf, int maxNumber)
         {   
-            int pomStart = startOf;
-            WindowStart = pomStart;
+            int number = startOf;
+            WindowStart = number;
             EndOfTheInterval = endOf;
             Length = endOf - startOf;
             this.maxNumber = maxNumber;
 
-            pomStart--;
+            number--;
             for (int i = 0; i < Length; i++)
             {
-                numbersInInterval.Add(++pomStart); 
+                numbersInInterval.Add(++number); 
             }
         }
 

@@ -421,7 +421,7 @@ namespace NetworkSimulatorLib.Helpers
         /// The same frame as buildTCPpacket in the reverse direction: MAC and IP addresses are
         /// swapped, and the timestamp is always the current time.
         /// </summary>
-        private static Packet bbbbTCPpacket(TcpControlBits controlBits_TCP)
+        private static Packet buildReverseTCPpacket(TcpControlBits controlBits_TCP)
         {
             // Source of the Ethernet layers.
             MacAddress source = new MacAddress("01:01:01:01:01:01");

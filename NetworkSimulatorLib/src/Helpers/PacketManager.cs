@@ -427,7 +427,7 @@ namespace NetworkSimulatorLib.Helpers
                 return builder.Build(dateTime);
             }
 
-            private static Packet bbbbTCPpacket(TcpControlBits controlBits_TCP)
+            private static Packet buildReverseTCPpacket(TcpControlBits controlBits_TCP)
             {
                 MacAddress sourceMac = new MacAddress("01:01:01:01:01:01");
                 MacAddress destinationMac = new MacAddress("02:02:02:02:02:02");

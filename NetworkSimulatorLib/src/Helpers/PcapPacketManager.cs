@@ -38,7 +38,7 @@ namespace NetworkSimulatorLib.Helpers
 
             // TCP is in use
 
-            int dataOffset = 47;
+            int flagsOffset = 47;
 
             // Offset 47 is 14 bytes of Ethernet header, plus 20 bytes of IPv4 header without
             // options, plus 13, the position of the flags byte inside the TCP header. It holds
@@ -50,15 +50,15 @@ namespace NetworkSimulatorLib.Helpers
                 case PduTypes.SEQ:
                 case PduTypes.SEQ_SENDED:
                 case PduTypes.SEQ_ACCEPTED:
-                    { packet.Buffer[dataOffset] = (byte)TcpFlags.PSH.GetHashCode(); break; }
+                    { packet.Buffer[flagsOffset] = (byte)TcpFlags.PSH.GetHashCode(); break; }
                 case PduTypes.SYN_ACK:
-                    { packet.Buffer[dataOffset] = (byte)(TcpFlags.SYN.GetHashCode() + TcpFlags.ACK.GetHashCode()); break; }
+                    { packet.Buffer[flagsOffset] = (byte)(TcpFlags.SYN.GetHashCode() + TcpFlags.ACK.GetHashCode()); break; }
                 case PduTypes.FIN_ACK:
-                    { packet.Buffer[dataOffset] = (byte)(TcpFlags.FIN.GetHashCode() + TcpFlags.ACK.GetHashCode()); break; }
+                    { packet.Buffer[flagsOffset] = (byte)(TcpFlags.FIN.GetHashCode() + TcpFlags.ACK.GetHashCode()); break; }
                 case PduTypes.ACK:
                 case PduTypes.ACK_3:
                 case PduTypes.ACK_4:
-                    { packet.Buffer[dataOffset] = (byte)TcpFlags.ACK.GetHashCode(); break; }
+                    { packet.Buffer[flagsOffset] = (byte)TcpFlags.ACK.GetHashCode(); break; }
                 default:
                     return packet;
             }
@@ -66,7 +66,7 @@ namespace NetworkSimulatorLib.Helpers
             var tcpLayer = layers.OfType<TcpLayer>().FirstOrDefault();
             if (tcpLayer != null)
             {
-                tcpLayer.ControlBits = (TcpControlBits)(((int)tcpLayer.ControlBits & ~0xFF) | packet.Buffer[dataOffset]);
+                tcpLayer.ControlBits = (TcpControlBits)(((int)tcpLayer.ControlBits & ~0xFF) | packet.Buffer[flagsOffset]);
                 packet = builder.Build(packetTimestamp);
             }
 
@@ -311,19 +311,19 @@ namespace NetworkSimulatorLib.Helpers
         /// Input must be at least 8 characters long, otherwise Substring throws. Values formatted
         /// with "X8" always meet this, as long as they are not negative.
         /// </summary>
-        private static string SwitchString8(string len8)
+        private static string SwitchString8(string hex8)
         {
-            string left = SwitchString4(len8.Substring(0, 4));
-            string right = SwitchString4(len8.Substring(4, 4));
+            string left = SwitchString4(hex8.Substring(0, 4));
+            string right = SwitchString4(hex8.Substring(4, 4));
             return right + left;
         }
 
         /// <summary>
         /// Swaps the two byte pairs, so "012C" becomes "2C01".
         /// </summary>
-        private static string SwitchString4(string len4)
+        private static string SwitchString4(string hex4)
         {
-            return len4.Substring(2, 2) + len4.Substring(0, 2);
+            return hex4.Substring(2, 2) + hex4.Substring(0, 2);
         }
 
         #endregion
@@ -490,7 +490,7 @@ namespace NetworkSimulatorLib.Helpers
 
             return builder.Build(dateTime);
         }
-        private static Packet bbbbTCPpacket(TcpControlBits controlBits_TCP)
+        private static Packet buildReverseTCPpacket(TcpControlBits controlBits_TCP)
         {
 
             MacAddress source = new MacAddress("01:01:01:01:01:01");

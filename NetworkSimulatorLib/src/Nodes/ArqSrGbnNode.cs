@@ -456,8 +456,8 @@ namespace NetworkSimulatorLib.Nodes
                         else
                         {
                             // Selective repeat
-                            var x = AreAllSeqsInSubWindowReceived((int)receivedSeqPdu.PduId, sendAckAfterNpdus);
-                            if (x)
+                            var allSubWindowReceived = AreAllSeqsInSubWindowReceived((int)receivedSeqPdu.PduId, sendAckAfterNpdus);
+                            if (allSubWindowReceived)
                             {
                                 serverWindow.StateWindowAccepted.Clear();
                                 serverWindow.StateWindowAccepted = serverWindow.CopyWindow();
@@ -534,12 +534,12 @@ namespace NetworkSimulatorLib.Nodes
                         .ToDictionary(x => x.Key, x => x.Value);
 
                     // here only for debugging of sub window
-                    string sb = "";
+                    string subWindowIds = "";
                     foreach (var temp in tempSubWindow)
                     {
-                        sb += string.Format(" {0};", temp.Key);
+                        subWindowIds += string.Format(" {0};", temp.Key);
                     }
-                    LogDebug(" sub Window " + sb+ " ]", TypesOfLogMessages.DETAIL_DEBUG);
+                    LogDebug(" sub Window " + subWindowIds+ " ]", TypesOfLogMessages.DETAIL_DEBUG);
 
                     LogDebug("new sub interval : [" + subWstartId + "; " + subWendId + "]", TypesOfLogMessages.DETAIL_DEBUG);
 
@@ -570,12 +570,12 @@ namespace NetworkSimulatorLib.Nodes
                             .ToDictionary(x => x.Key, x => x.Value);
 
                     // here only for debugging of sub window
-                    string ss = "";
+                    string lastSubWindowIds = "";
                     foreach (var temp in lastTempSubWindow)
                     {
-                        ss += string.Format(" {0};", temp.Key);
+                        lastSubWindowIds += string.Format(" {0};", temp.Key);
                     }
-                    LogDebug(" slast sub Window " + ss + " ]", TypesOfLogMessages.DETAIL_DEBUG);
+                    LogDebug(" slast sub Window " + lastSubWindowIds + " ]", TypesOfLogMessages.DETAIL_DEBUG);
 
                     if (lastTempSubWindow.ContainsKey(receivedPduId))
                     {

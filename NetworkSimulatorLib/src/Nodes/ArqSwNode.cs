@@ -292,10 +292,10 @@ namespace NetworkSimulatorLib.Nodes
                 {
                     LogDebug("New window: " + PduBuffer.First().Pdu.PduId + " - " + PduBuffer.Last().Pdu.PduId, TypesOfLogMessages.DEBUG);
 
-                    foreach (var poz in PduBuffer)
+                    foreach (var pduState in PduBuffer)
                     {
-                        seqNumOfNthFrame = poz.Pdu.PduId;
-                        SendPduInNewThread(poz.Pdu);
+                        seqNumOfNthFrame = pduState.Pdu.PduId;
+                        SendPduInNewThread(pduState.Pdu);
                     }
                 }
             }
