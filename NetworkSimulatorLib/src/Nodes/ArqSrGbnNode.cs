@@ -407,7 +407,7 @@ namespace NetworkSimulatorLib.Nodes
             if (sendAckAfterNpdus == 1)
             {
                 List<int> unAcknowledgedPduIds = new List<int>();
-                if (AreAllPrecedingPdusAccepted((int)receivedSeqPdu.PduId, 1, out unAcknowledgedPduIds))
+                if (AreAllPrecedingPdusAccepted(receivedSeqPdu.PduId, 1, out unAcknowledgedPduIds))
                 {
                     SendAck(receivedSeqPdu);
                 }
@@ -424,10 +424,10 @@ namespace NetworkSimulatorLib.Nodes
                         // With batching, the receiver answers only at the end of a batch or at the
                         // last segment. For example, with N=3 it answers ids 2, 5, 8 and
                         // NumberOfSegments-1.
-                        if (CanSendAcknowledge((int)receivedSeqPdu.PduId))
+                        if (CanSendAcknowledge(receivedSeqPdu.PduId))
                         {
                             List<int> unAcknowledgedPduIds = new List<int>();
-                            if (AreAllPrecedingPdusAccepted((int)receivedSeqPdu.PduId, sendAckAfterNpdus, out unAcknowledgedPduIds))
+                            if (AreAllPrecedingPdusAccepted(receivedSeqPdu.PduId, sendAckAfterNpdus, out unAcknowledgedPduIds))
                             {
                                 SendAck(receivedSeqPdu);
                             }
@@ -440,10 +440,10 @@ namespace NetworkSimulatorLib.Nodes
                     case NetworkSimulatorScenarios.Commutation:
                         if (NetworkParameters.ArqProtocol == ArqProtocols.ARQ_GoBackN)
                         {
-                            if (CanSendAcknowledge((int)receivedSeqPdu.PduId))
+                            if (CanSendAcknowledge(receivedSeqPdu.PduId))
                             {
                                 List<int> unAcknowledgedPduIds = new List<int>();
-                                if (AreAllPrecedingPdusAccepted((int)receivedSeqPdu.PduId, sendAckAfterNpdus, out unAcknowledgedPduIds))
+                                if (AreAllPrecedingPdusAccepted(receivedSeqPdu.PduId, sendAckAfterNpdus, out unAcknowledgedPduIds))
                                 {
                                     SendAck(receivedSeqPdu);
                                 }
@@ -456,7 +456,7 @@ namespace NetworkSimulatorLib.Nodes
                         else
                         {
                             // Selective repeat
-                            var allSubWindowReceived = AreAllSeqsInSubWindowReceived((int)receivedSeqPdu.PduId, sendAckAfterNpdus);
+                            var allSubWindowReceived = AreAllSeqsInSubWindowReceived(receivedSeqPdu.PduId, sendAckAfterNpdus);
                             if (allSubWindowReceived)
                             {
                                 serverWindow.StateWindowAccepted.Clear();
@@ -791,7 +791,7 @@ namespace NetworkSimulatorLib.Nodes
             // if is sendAfter sync (all before sended)
             if ((receivedNack.PduId + 1) % sendAckAfterNpdus != 0)
             {
-                size = (int)(receivedNack.PduId + 1) % sendAckAfterNpdus;
+                size = (receivedNack.PduId + 1) % sendAckAfterNpdus;
             }
 
             subIntervalForRemoving = clientWindow.GetIdsFromSubInterval((receivedNack.PduId + 1 - size),
