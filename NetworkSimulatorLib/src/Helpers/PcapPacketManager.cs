@@ -215,9 +215,7 @@ namespace NetworkSimulatorLib.Helpers
 
             // File layout: the global header, then for each packet a 16-byte record header
             // followed by its raw bytes.
-            List<byte> file = new List<byte>();
-
-            file = CreatePcapHeader(dataLinkKind, length);
+            List<byte> file = CreatePcapHeader(dataLinkKind, length);
 
             foreach (Packet packet in packets)
             {
@@ -348,7 +346,6 @@ namespace NetworkSimulatorLib.Helpers
             };
 
             PacketBuilder builder1 = new PacketBuilder(ethernetLayer, payloadLayer);
-            Packet p1 = builder1.Build(DateTime.Now);
             return builder1.Build(DateTime.Now);
         }
 
@@ -427,8 +424,6 @@ namespace NetworkSimulatorLib.Helpers
 
             // 18 is ACK|SYN written at flags offset 47.
             p2.Buffer[47] = 18;
-            var rdt = p2.Timestamp;
-            var rt = p2.DataLink;
 
 
             Console.WriteLine("...syn.ack..........");
@@ -445,8 +440,6 @@ namespace NetworkSimulatorLib.Helpers
 
             // 17 is ACK|FIN.
             p3.Buffer[47] = 17;
-            var rdt2 = p3.Timestamp;
-            var rt2 = p3.DataLink;
 
 
 

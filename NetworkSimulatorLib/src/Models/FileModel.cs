@@ -117,7 +117,6 @@ namespace NetworkSimulatorLib.Models
             int start = 0;
                       
             int defaultMaxSectionSize = this.MaxSectionSizeInB; // get default max section size without any chges
-            int iter = 0;
 
             this.ParsedFile = new List<string>();
 
@@ -133,7 +132,6 @@ namespace NetworkSimulatorLib.Models
                 }
                 this.ParsedFile.Add(this.Content.Substring(0, maxSize));
                 start = maxSize;
-                iter++;
             }
 
             // Remaining content shorter than one full section becomes a single section holding all of it.
@@ -150,10 +148,6 @@ namespace NetworkSimulatorLib.Models
                 {
                     this.ParsedFile.Add(this.Content.Substring(start, defaultMaxSectionSize));     
                     start += defaultMaxSectionSize;
-                    iter++;         
-
-                    if (InternalConst.INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU)   
-                        maxSize = defaultMaxSectionSize;       
                 }
                 
                 // The remainder from the last start position to the end becomes the final section,

@@ -27,9 +27,7 @@ namespace NetworkSimulatorLib.Models
         /// </summary>
         public double CalculateTransferTime(double pduSize)
         {
-            double transferTime = 0;
-
-            transferTime = (ConnectionParameters.Delay + ConnectionParameters.Jitter);
+            double transferTime = (ConnectionParameters.Delay + ConnectionParameters.Jitter);
 
             if (!Helpers.InternalConst.IS_DELAY_INSERTED_LASTTIME )
             {
