@@ -68,7 +68,7 @@ namespace NetworkSimulatorLib
         {
             // Every recalculation starts again from the Ethernet MSS and an empty header size, so
             // repeated calls never add up.
-            InternalConst.CURRENT_MSS = 1480; //default ethernet MSS
+            InternalConst.CURRENT_MSS = InternalConst.MAX_IP_PAYLOAD_SIZE; //default ethernet MSS
 
             InternalConst.MHS = 0; // non managament heading size
 
@@ -100,14 +100,14 @@ namespace NetworkSimulatorLib
 
                     if (InternalConst.IS_UDP_IN_USE)
                     {
-                        InternalConst.MHS += 8;// for UDP  8 bytes
+                        InternalConst.MHS += InternalConst.UDP_HEADER_MIN_SIZE;// for UDP  8 bytes
                         // UDP has no sequence field of its own, so the text SEQ/ACK mark is
                         // counted as part of the header.
                         InternalConst.MHS += InternalConst.ALOCATED_BYTES_FOR_UDP_SEQ_ACK_MARKS; // for UDP seq ack and ports
                     }
                     else
                     {
-                        InternalConst.MHS += 20;// for TCP  20 bytes
+                        InternalConst.MHS += InternalConst.TCP_HEADER_MIN_SIZE;// for TCP  20 bytes
                     }
 
                     if (InternalConst.INSERT_NUMBER_OF_PDU_INTO_PAYLOAD)
@@ -122,7 +122,7 @@ namespace NetworkSimulatorLib
                     // PDU.
                     if (InternalConst.INSERT_HTTP_HEADER && !InternalConst.INSERT_HTTP_HEADER_ONLY_TO_FIRST_PDU )
                     {
-                        InternalConst.MHS += 67;
+                        InternalConst.MHS += InternalConst.HTTP_HEADER_MIN_SIZE;
                     }
 
                     // Example: UDP with 2-digit numbers and PDU numbering on gives MHS = 8 + 8 + 7
@@ -134,12 +134,12 @@ namespace NetworkSimulatorLib
 
                     if (InternalConst.IS_UDP_IN_USE)
                     {
-                        InternalConst.MHS += 8;// for UDP  8 bytes
+                        InternalConst.MHS += InternalConst.UDP_HEADER_MIN_SIZE;// for UDP  8 bytes
                         InternalConst.MHS += InternalConst.ALOCATED_BYTES_FOR_UDP_SEQ_ACK_MARKS; // for UDP seq ack and ports
                     }
                     else
                     {
-                        InternalConst.MHS += 20;// for TCP  20 bytes
+                        InternalConst.MHS += InternalConst.TCP_HEADER_MIN_SIZE;// for TCP  20 bytes
                     }
 
                     if (InternalConst.INSERT_NUMBER_OF_PDU_INTO_PAYLOAD)
@@ -157,7 +157,7 @@ namespace NetworkSimulatorLib
                     {
                         // In cell mode the HTTP header is taken out of the fixed cell payload, not
                         // added to MHS.
-                        InternalConst.MAX_DATA_SECTION_SIZE -= 67;
+                        InternalConst.MAX_DATA_SECTION_SIZE -= InternalConst.HTTP_HEADER_MIN_SIZE;
                     }
 
 
@@ -365,9 +365,9 @@ namespace NetworkSimulatorLib
                 // ... client A will  send a pduWithSeqN0 even in initialization and will need a response with Num 1
                 // in this scenario it dosent matter  (Server will be A) it's only due to the initial PDU
 
-                NodeParametersModel receiverParameters = NodeHelper.GetNodeParameters(NetworkParameters, 2);
+                NodeParametersModel receiverParameters = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.SERVER_GLOBAL_ID);
 
-                var node = NodeHelper.GetNodeParameters(NetworkParameters, 0);
+                var node = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.CLIENT_A_GLOBAL_ID);
                 // This sender address differs from the commutation scenario only in its second
                 // byte. That keeps the packet length equal in both scenarios.
                 node.IpAddress = "172.40.10.125"; // change second byte of ip address to make packet size equals another scenarion
@@ -414,10 +414,10 @@ namespace NetworkSimulatorLib
                 // in this scenario it dosent matter  (Server will be A) it's only due to the initial PDU
 
                     // gateways def
-                    var ipA = NodeHelper.GetNodeParameters(NetworkParameters, 0);
+                    var ipA = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.CLIENT_A_GLOBAL_ID);
                     ipA.IpAddress = "172.10.10.125"; // change second byte of ip address to make packet size equals another scenarion
 
-                    var ipGwA = NodeHelper.GetNodeParameters(NetworkParameters, 2);
+                    var ipGwA = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.SERVER_GLOBAL_ID);
                     ipGwA.MacAddress = "50:40:1f:c3:81:0a";
                     ipGwA.NodeType = NodeTypes.Switch_L2;
 
@@ -427,12 +427,12 @@ namespace NetworkSimulatorLib
                     // becomes the port id used in R3's interface and routes toward Client A.
                     if (!isPcaket)
                     {
-                        ipA = NodeHelper.GetNodeParameters(NetworkParameters, 1);
+                        ipA = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.CLIENT_B_GLOBAL_ID);
                         ipGwA.MacAddress = "50:40:1f:c3:81:1b";
                         id = 1;
                     }
 
-                    var ipGwB = NodeHelper.GetNodeParameters(NetworkParameters, 2);
+                    var ipGwB = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.SERVER_GLOBAL_ID);
                     
                     // ipB is built from the sender's GlobalId and takes the sender's IP. It is
                     // used as the server's receiver entry and is typed as a switch.
@@ -503,8 +503,8 @@ namespace NetworkSimulatorLib
 
                     // gateway nodes for routing
                     
-                    var r1Parameters = NodeHelper.GetNodeParameters(NetworkParameters,4);
-                    var r2Parameters = NodeHelper.GetNodeParameters(NetworkParameters,6);
+                    var r1Parameters = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.ROUTER_GLOBAL_ID);
+                    var r2Parameters = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.ROUTER_2_GLOBAL_ID);
 
                     //// nodes definition
                     var R1 = new RouterNode(messenger, r1ConTable, NetworkParameters) {Parameters = r1Parameters, NodeType = NodeTypes.Router };
@@ -527,7 +527,7 @@ namespace NetworkSimulatorLib
                     R2ifs.Add(r2if0);
                     R2.AddInterfaces(R2ifs);
 
-                    var R3 = new RouterNode(messenger, sw1ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 3), NodeType = NodeTypes.Switch_L2 };
+                    var R3 = new RouterNode(messenger, sw1ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.SWITCH_GLOBAL_ID), NodeType = NodeTypes.Switch_L2 };
                     //r3 ifs
                     var r3ifs = new List<NodeInterfaceModel>();
                     var r3if1 = new NodeInterfaceModel(messenger, id, pcA.ReceiverParameters.MacAddress, "87:f7:c7:8a:51:0a", NetworkParameters.CablesInNetwork[ConnectedSites.PcA_Sw1], R3.Parameters.HostName, R3.NodeType, R3.Parameters.NodeId, R3.Parameters.GlobalId);
@@ -536,7 +536,7 @@ namespace NetworkSimulatorLib
                     r3ifs.Add(r3if2);
                     R3.AddInterfaces(r3ifs);
 
-                    var R4 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, 8), NodeType = NodeTypes.Switch_L2 };
+                    var R4 = new RouterNode(messenger, sw2ConTable, NetworkParameters) { Parameters = NodeHelper.GetNodeParameters(NetworkParameters, InternalConst.SWITCH_2_GLOBAL_ID), NodeType = NodeTypes.Switch_L2 };
                     //r4 ifs
                     var r4ifs = new List<NodeInterfaceModel>();
                     var r4if1 = new NodeInterfaceModel(messenger, 0, pcB.ReceiverParameters.MacAddress, pcB.Parameters.MacAddress, NetworkParameters.CablesInNetwork[ConnectedSites.Sw2_Serv], R4.Parameters.HostName, R4.NodeType, R4.Parameters.NodeId, R4.Parameters.GlobalId);

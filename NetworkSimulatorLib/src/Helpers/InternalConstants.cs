@@ -247,7 +247,7 @@ namespace NetworkSimulatorLib.Helpers
         public static int CURRENT_MTU_SIZE = MAX_MTU;
         public static int ACTUAL_CELL_PAYLOAD_SIZE = DEFAULT_MAX_CELL_SIZE;
         public static int MHS = IP_HEADER_MIN_SIZE;
-        public static int SEGMENT_HEADER_SIZE = 14 + IP_HEADER_MIN_SIZE + TCP_HEADER_MIN_SIZE;
+        public static int SEGMENT_HEADER_SIZE = ETH_2_HEADER_SIZE + IP_HEADER_MIN_SIZE + TCP_HEADER_MIN_SIZE;
 
         // minimalized or optimalized sizes of headers 
         public static int CURRENT_MSS = CURRENT_MTU_SIZE - MHS;

@@ -124,7 +124,7 @@ namespace NetworkSimulatorLib.Models
             {
                 // The first section is shortened by 67 characters; with a limit of 1000 it takes
                 // the first 933 characters. Content not longer than that becomes the only section.
-                maxSize -= (20 + 20 + 8 + 8 + 5 + 6);
+                maxSize -= InternalConst.HTTP_HEADER_MIN_SIZE;
                 if (this.Content.Length <= maxSize)
                 {
                     this.ParsedFile.Add(this.Content);
