@@ -598,7 +598,7 @@ namespace NetworkSimulatorLib.Nodes
         {
             // The calling thread is blocked for 150 ms before the send, for selective repeat too,
             // so the frames of a window reach the receiver one after another.
-            Thread.Sleep(TimeSpan.FromSeconds(0.15));
+            Thread.Sleep(TimeSpan.FromSeconds(InternalConst.BEFORE_PDU_TRANSFER_DELAY));
             // The resend runs on a background thread, so it does not keep the process alive at
             // exit.
             Thread thread = new Thread(() => SendSeqMessage(pduToSend)) { IsBackground = true };
