@@ -1,7 +1,9 @@
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using NetworkSimulatorLib.Enums;
 using NetworkSimulatorLib.Infrastructure;
+using NetworkSimulatorLib.Messages;
 using Xunit;
 using static NetworkSimulatorLib.Tests.SimulatorRuns;
 
@@ -27,6 +29,35 @@ namespace NetworkSimulatorLib.Tests
 
             Assert.Equal(Enumerable.Range(0, 6), Node(simulator, false).AllPdus.Where(pdu => pdu.PduType == PduTypes.SEQ_SENDED).Select(pdu => pdu.PduId));
             Assert.Equal(2, captures.Length);
+        }
+
+        /// <summary>
+        /// Selective Repeat: segment 2 is lost until segment 3 has been sent twice, and the NACK
+        /// that reports it is lost too. The ACK for the repeated segment 3 must not accept 2, so 2
+        /// is sent again and reaches the server.
+        /// </summary>
+        [Fact]
+        public async Task AckForARepeatedSegmentDoesNotAcceptAnEarlierLostOne()
+        {
+            var messenger = new Messenger();
+            var simulator = Setup(messenger, "ArqProtocol=ARQ_SelectiveRepeat", "WindowSize=4", "NumOfBitsForSeqNumbers=3", "HighestPossibleSeqNumber=7",
+                "NumberOfPackets=6", "Delay=0.01", "RepeatTransferTimer=0.3");
+            var thirdSends = 0;
+            var nackDropped = 0;
+            messenger.Register<PduSendToTransferListViewMessage>(message =>
+            {
+                var pdu = message.SendedPduBeforeDelay;
+                if (pdu.PduType == PduTypes.SEQ_SENDED && pdu.PduId == 3)
+                    Interlocked.Increment(ref thirdSends);
+                if ((pdu.PduType == PduTypes.SEQ_SENDED && pdu.PduId == 2 && thirdSends < 2) ||
+                    (pdu.PduType == PduTypes.NACK && Interlocked.Exchange(ref nackDropped, 1) == 0))
+                    messenger.Send(new DropPduMessage { PduGuid = pdu.PduGuid, IsDropped = true });
+            });
+
+            await Stopped(simulator, Start(messenger, simulator));
+
+            Assert.Equal(2, thirdSends);
+            Assert.Equal(Enumerable.Range(0, 6), ReceivedIds(simulator));
         }
     }
 }

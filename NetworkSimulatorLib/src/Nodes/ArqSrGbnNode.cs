@@ -362,9 +362,11 @@ namespace NetworkSimulatorLib.Nodes
             }
             else if (serverWindow.WasInWindow(receivedPdu.PduId) || serverWindow.Count() == 0)
             {
-                // in Go back N protocol without ack is send old ack necessary
+                // in Go back N protocol without ack is send old ack necessary. In Selective
+                // Repeat an earlier id may still be missing, so the ACK accepts this id alone.
                 ProtocolDataUnitModel ack = NodeHelper.GenerateAck(Parameters, receivedPdu, NetworkParameters);
                 ack.PduId = receivedPdu.PduId;
+                ack.PayloadData.AckIsRequested = NetworkParameters.ArqProtocol == ArqProtocols.ARQ_SelectiveRepeat;
                 if (!lastSendedFrames.ContainsKey(ack.PduId))
                     lastSendedFrames.Add(ack.PduId, ack);
                 
