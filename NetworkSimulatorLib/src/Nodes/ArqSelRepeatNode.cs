@@ -617,7 +617,7 @@ namespace NetworkSimulatorLib.Nodes
         /// <summary>
         /// 
         /// Removes received PDU from current buffer (current window),
-        /// computes, sends GUI messages, creates and sends ACK after every sendAckAfterNpdus-th PDU has been correctly received.
+        /// computes, sends GUI messages, creates and sends ACK after every sendAckAfterNpdus-th PDU has been correctly received, once no earlier PDU is missing.
         /// </summary>
         /// <param name="receivedSeqPdu"> received PDU </param>
         private void CorrectSeqMessageReceived(ProtocolDataUnitModel receivedSeqPdu)
@@ -639,8 +639,10 @@ namespace NetworkSimulatorLib.Nodes
 
             //sends updatesPdus to Gui
             NotifyGuiDataList(receivedSeqPdu, NodeTypes.Server);
-            //+1 cuz index started at 0.
-            if ((receivedSeqPdu.PduId) % sendAckAfterNpdus == sendAckAfterNpdus - 1 || receivedSeqPdu.PduId == NetworkParameters.NumberOfPackets - 1)
+            //+1 cuz index started at 0. The sender reads the ACK as cumulative, so it waits until
+            //no earlier id of the window is missing.
+            if (((receivedSeqPdu.PduId) % sendAckAfterNpdus == sendAckAfterNpdus - 1 || receivedSeqPdu.PduId == NetworkParameters.NumberOfPackets - 1)
+                && serverWindow.CurrentWindow.All(id => id > receivedSeqPdu.PduId))
             {
                 var generatedPdu = NodeHelper.GenerateAck(Properties, receivedSeqPdu, NetworkParameters);
                 //so timer back in client know that ack receeved
