@@ -42,21 +42,21 @@ namespace NetworkSimulatorLib.Tests
             var messenger = new Messenger();
             var simulator = Setup(messenger, "ArqProtocol=ARQ_SelectiveRepeat", "WindowSize=4", "NumOfBitsForSeqNumbers=3", "HighestPossibleSeqNumber=7",
                 "NumberOfPackets=6", "Delay=0.01", "RepeatTransferTimer=0.3");
-            var thirdSends = 0;
+            var segment3Sends = 0;
             var nackDropped = 0;
             messenger.Register<PduSendToTransferListViewMessage>(message =>
             {
                 var pdu = message.SendedPduBeforeDelay;
                 if (pdu.PduType == PduTypes.SEQ_SENDED && pdu.PduId == 3)
-                    Interlocked.Increment(ref thirdSends);
-                if ((pdu.PduType == PduTypes.SEQ_SENDED && pdu.PduId == 2 && thirdSends < 2) ||
+                    Interlocked.Increment(ref segment3Sends);
+                if ((pdu.PduType == PduTypes.SEQ_SENDED && pdu.PduId == 2 && segment3Sends < 2) ||
                     (pdu.PduType == PduTypes.NACK && Interlocked.Exchange(ref nackDropped, 1) == 0))
                     messenger.Send(new DropPduMessage { PduGuid = pdu.PduGuid, IsDropped = true });
             });
 
             await Stopped(simulator, Start(messenger, simulator));
 
-            Assert.Equal(2, thirdSends);
+            Assert.Equal(2, segment3Sends);
             Assert.Equal(Enumerable.Range(0, 6), ReceivedIds(simulator));
         }
     }
